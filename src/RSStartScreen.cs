@@ -1,0 +1,34 @@
+namespace normeno
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Windows.Forms;
+    using RSShared;
+
+    /// <summary>
+    /// Start screen that wires its own ScrStart controls to the handlers inherited from
+    /// SharedStartScreen.
+    /// </summary>
+    internal class RSStartScreen : SharedStartScreen
+    {
+        public RSStartScreen()
+        {
+            // The screen is assigned to base._screen before any wiring, because every subscription
+            // after it goes through base._screen.
+            ScrStart start = new ScrStart();
+            base._screen = start;
+            // The Load handler goes on the local variable, since the ScrStart type is what exposes
+            // Load here.
+            start.Load += new EventHandler(this.Start_Load);
+            base._screen.BtnScan.Click += new EventHandler(this.btnScan_Click);
+            base._screen.LblLicense.Click += new EventHandler(this.lblLicense_Click);
+            base._screen.LblLicense.MouseEnter += new EventHandler(this.lblLicense_MouseEnter);
+            base._screen.LblLicense.MouseLeave += new EventHandler(this.lblLicense_MouseLeave);
+            base._screen.LabelItemsFound.Click += new EventHandler(this.labelItemsFoundText_Click);
+            base._screen.LabelDownloadsReady.Click += new EventHandler(this.labelDownloadsReadyText_Click);
+            base._screen.LabelMissingPrograms.Click += new EventHandler(this.labelMissingPrograms_Click);
+            base._screen.labelItemsSavedInBackup.Click += new EventHandler(this.labelItemsSavedInBackup_Click);
+            base._screen.LnkFeedback.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnkFeedback_LinkClicked);
+        }
+    }
+}
