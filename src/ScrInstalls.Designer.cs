@@ -352,7 +352,7 @@ namespace normeno {
     internal class RSInstallsScreen : RSShared.SharedInstallsScreen {
         
         protected override string ClientName {
-            get { return RSShared.Properties.Resources.RadarSync; }
+            get { return RSShared.Properties.Resources.GalnoTra; }
         }
 
         public RSInstallsScreen() {

@@ -4,10 +4,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using TaltaDor;
-using TaltaDor.Properties;
+using RSShared;
+using RSShared.Properties;
 using normeno.Properties;
-using Resources = TaltaDor.Properties.Resources;
+using Resources = RSShared.Properties.Resources;
 
 namespace normeno
 {

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace RSShared
+{
+    public abstract class SharedBadItemLink : SharedDialog<Form>
+    {
+    }
+}

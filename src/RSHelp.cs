@@ -1,0 +1,8 @@
+using RSShared;
+
+namespace normeno
+{
+    class RSHelp : SharedHelp
+    {
+    }
+}

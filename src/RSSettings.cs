@@ -1,0 +1,11 @@
+using RSShared;
+
+namespace normeno
+{
+    /// <summary>
+    /// This edition's settings; Program.Init maps SharedSettings to it.
+    /// </summary>
+    class RSSettings : SharedSettings
+    {
+    }
+}
