@@ -100,6 +100,7 @@ namespace RSShared
         public bool IsFirstScan { get { return GetBool("IsFirstScan", true); } set { Set("IsFirstScan", value); } }
         public DateTime LastScan { get { return GetDate("LastScan"); } set { Set("LastScan", value); } }
         public bool ShouldTray { get { return GetBool("ShouldTray", true); } set { Set("ShouldTray", value); } }
+        public bool ShowVoteSentMessage { get { return GetBool("ShowVoteSentMessage", true); } set { Set("ShowVoteSentMessage", value); } }
 
         public string DownloadFolder
         {

@@ -170,6 +170,10 @@ namespace normeno {
         public Panel PanelReleaseNotes {get { return this.panelReleaseNotes; }}
 
         public WebBrowser BrowserReleaseNotes {get { return this.wbReleaseNotes; }}
+
+        public Label LblPackNames { get { return this.lblPackNames; } }
+
+        public Label LblHeadingPacknames { get { return this.lblHeadingPacknames; } }
         #endregion
     }
 }

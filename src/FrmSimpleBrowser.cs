@@ -11,6 +11,7 @@ namespace normeno
         public FrmSimpleBrowser()
         {
             InitializeComponent();
+            this.labelHeader.Text = RSShared.Properties.Resources.PostToFacebook;
         }
 
         public WebBrowser BrMain { get { return brMain; } }
