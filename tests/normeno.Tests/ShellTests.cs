@@ -1,7 +1,6 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Win32;
-using normeno;
 using RSShared;
 using Xunit;
 
@@ -9,17 +8,54 @@ namespace normeno.Tests
 {
     public class ShellTests
     {
-        [Fact]
-        public void MainWindowOpensOnScanningScreenForNewUser()
+        private static SharedMainForm OpenMain()
         {
-            Program.Init();
-            Registry.CurrentUser.DeleteSubKeyTree(@"Software\GalnoTra\RS2008", false);
-            SharedSettings.Current = null;
             var main = ControllerFactory.New<SharedMainForm>();
             main.Show();
             Application.DoEvents();
+            return main;
+        }
+
+        [Fact]
+        public void MainWindowOpensOnScanningScreenForNewUser()
+        {
+            TestEnv.Start();
+            var main = OpenMain();
             Assert.IsAssignableFrom<SharedScanningScreen>(main.ActiveScr);
             main.Form.Dispose();
+        }
+
+        [Fact]
+        public void MainWindowOpensOnStartScreenForMember()
+        {
+            TestEnv.Start();
+            TestEnv.Member();
+            var main = OpenMain();
+            Assert.IsAssignableFrom<SharedStartScreen>(main.ActiveScr);
+            main.Form.Dispose();
+        }
+
+        [Fact]
+        public void HeaderOptionsShowsOptionsScreen()
+        {
+            TestEnv.Start();
+            TestEnv.Member();
+            var main = OpenMain();
+            var header = (Headerpane)((FrmMain)main.Form).NavigatePanel.Control;
+            Assert.True(header.pOptions.Visible);
+            header.LblOptions.GetType().GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(header.LblOptions, new object[] { EventArgs.Empty });
+            Assert.IsAssignableFrom<SharedOptionsScreen>(main.ActiveScr);
+            Assert.Contains(main.ActiveScr.Control, main.Form.Controls.Cast<Control>());
+            main.Form.Dispose();
+        }
+
+        [Fact]
+        public void NewOfUnmappedBaseFailsPlainly()
+        {
+            TestEnv.Start();
+            var ex = Assert.Throws<InvalidOperationException>(() => ControllerFactory.New<IDisposable>());
+            Assert.Contains("IDisposable", ex.Message);
         }
     }
 }
