@@ -1,0 +1,14 @@
+#!/usr/bin/env bash
+# Starts the service stand-in and the program, with the stand-ins first on PATH.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+dotnet build >/dev/null
+export PATH="$PWD/stubs/bin:$PATH" MONO_IOMAP=all
+mono stubs/GalnoTraServer/bin/Debug/net48/GalnoTraServer.exe 8642 &
+server=$!
+trap 'kill $server' EXIT
+if [ -n "${DISPLAY:-}" ]; then
+  mono src/bin/Debug/net48/normeno.exe
+else
+  xvfb-run -a mono src/bin/Debug/net48/normeno.exe
+fi
