@@ -133,7 +133,7 @@ namespace RSShared
             _form.BrowserEssentials.DocumentText = Text(d, "description");
             _form.BrowserReleaseNotes.DocumentText = Text(d, "notes");
             if (Attr(d, "logo").Length > 0)
-                _form.ImgItemLogo.ImageLocation = Attr(d, "logo");
+                _form.ImgItemLogo.ImageLocation = Url(Attr(d, "logo"));
 
             var vendor = (XmlElement)d.SelectSingleNode("vendor");
             if (vendor != null)
@@ -144,15 +144,13 @@ namespace RSShared
                 _site = Attr(vendor, "site");
                 _form.LblVendorWebsite.Text = _site;
                 _form.LblVendorDescription.Text = vendor.InnerText;
-                _form.ImgVendorLogo.ImageLocation = Attr(vendor, "logo");
+                _form.ImgVendorLogo.ImageLocation = Url(Attr(vendor, "logo"));
             }
 
             _form.LstHistory.Items.Clear();
             foreach (XmlElement v in d.SelectNodes("history/version"))
             {
-                var row = new ListViewItem(new[] { Attr(v, "number"), Attr(v, "os"), v.InnerText, Resources.Download });
-                row.Tag = Attr(v, "url");
-                _form.LstHistory.Items.Add(row);
+                _form.LstHistory.Items.Add(new ListViewItem(new[] { Attr(v, "number"), Attr(v, "os") }));
             }
             _form.LstCompetitors.Items.Clear();
             foreach (XmlElement c in d.SelectNodes("competitors/competitor"))
@@ -204,19 +202,10 @@ namespace RSShared
         protected void lst_DrawSubItem(object sender, DrawListViewSubItemEventArgs e) { e.DrawDefault = true; }
 
         /// <summary>
-        /// A history row shows that version's release notes; its Download cell opens its page.
+        /// A history row shows the release notes.
         /// </summary>
         protected void lstHistory_MouseClick(object sender, MouseEventArgs e)
         {
-            var hit = _form.LstHistory.HitTest(e.Location);
-            if (hit.Item == null)
-                return;
-            if (hit.SubItem == hit.Item.SubItems[3])
-            {
-                Process.Start((string)hit.Item.Tag);
-                return;
-            }
-            _form.BrowserReleaseNotes.DocumentText = hit.Item.SubItems[2].Text;
             ShowPanel(_form.PanelReleaseNotes, _form.ImgHeaderHistory);
         }
 
@@ -224,13 +213,21 @@ namespace RSShared
         {
             var hit = _form.LstCompetitors.HitTest(e.Location);
             if (hit.Item != null)
-                Process.Start((string)hit.Item.Tag);
+                Process.Start(Url((string)hit.Item.Tag));
+        }
+
+        /// <summary>
+        /// The service's addresses may be relative to the service.
+        /// </summary>
+        private static string Url(string address)
+        {
+            return new Uri(new Uri(Service.BaseUrl), address).AbsoluteUri;
         }
 
         protected void lblVendorWebsite_Click(object sender, EventArgs e)
         {
             if (!string.IsNullOrEmpty(_site))
-                Process.Start(_site);
+                Process.Start(Url(_site));
         }
 
         protected void lnkMoreInfo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
