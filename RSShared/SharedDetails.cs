@@ -142,7 +142,7 @@ namespace RSShared
                 _form.LblAddress.Text = Attr(vendor, "address");
                 _form.LblPhone.Text = Attr(vendor, "phone");
                 _site = Attr(vendor, "site");
-                _form.LblVendorWebsite.Text = _site;
+                _form.LblVendorWebsite.Text = Url(_site);
                 _form.LblVendorDescription.Text = vendor.InnerText;
                 _form.ImgVendorLogo.ImageLocation = Url(Attr(vendor, "logo"));
             }
