@@ -101,6 +101,14 @@ namespace RSShared
         public DateTime LastScan { get { return GetDate("LastScan"); } set { Set("LastScan", value); } }
         public bool ShouldTray { get { return GetBool("ShouldTray", true); } set { Set("ShouldTray", value); } }
 
+        /// <summary>
+        /// Restore point before installing: 0 always ask, 1 not again this session, 2 never (FrmSystemRestore's order).
+        /// </summary>
+        public int RestorePointMode { get { return GetInt("RestorePointMode", 0); } set { Set("RestorePointMode", value); } }
+        public bool DeleteDownloads { get { return GetBool("DeleteDownloads", false); } set { Set("DeleteDownloads", value); } }
+        public int DeleteDownloadsDays { get { return GetInt("DeleteDownloadsDays", 30); } set { Set("DeleteDownloadsDays", value); } }
+        public bool ShowVoteReminder { get { return GetBool("ShowVoteReminder", true); } set { Set("ShowVoteReminder", value); } }
+
         public string DownloadFolder
         {
             get

@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics;
 
 namespace RSShared
@@ -24,5 +25,17 @@ namespace RSShared
         public static void OpenKnowledgeBase() { OpenPage("kb"); }
         public static void OpenAccount() { OpenPage("account"); }
         public static void OpenHelp() { OpenPage("help"); }
+
+        /// <summary>
+        /// Opens a file or address through the desktop shell and returns what was started (or
+        /// null). Under Mono the shell is xdg-open, named here because Mono's own hand-over to it
+        /// fails for files and addresses.
+        /// </summary>
+        public static Process Open(string target)
+        {
+            if (Type.GetType("Mono.Runtime") != null)
+                return Process.Start("xdg-open", "\"" + target + "\"");
+            return Process.Start(target);
+        }
     }
 }

@@ -355,6 +355,11 @@ namespace normeno {
             get { return RSShared.Properties.Resources.GalnoTra; }
         }
 
+        // The restore point is made behind the marquee dialog, which lives in this edition.
+        protected override bool CreateRestorePoint() {
+            return new FrmCreatingRestorePoint().ShowDialog() == System.Windows.Forms.DialogResult.OK;
+        }
+
         public RSInstallsScreen() {
             ScrInstalls x = new ScrInstalls();
             _screen = x;
