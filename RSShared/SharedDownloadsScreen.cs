@@ -37,7 +37,7 @@ namespace RSShared
                 }
                 var item = items.Find(i => string.Equals(i.FileName, file.Name, StringComparison.OrdinalIgnoreCase))
                            ?? new ScanItem { Name = file.Name, FileName = file.Name };
-                _screen.LstDownloads.Items.Add(new ListViewItem(new[] { item.Name, item.LatestVersion, (file.Length / 1024 + 1) + " KB", file.LastWriteTime.ToShortDateString() }) { Tag = item });
+                _screen.LstDownloads.Items.Add(new ListViewItem(new[] { item.Name, item.LatestVersion, ((file.Length + 1023) / 1024) + " KB", file.LastWriteTime.ToShortDateString() }) { Tag = item });
             }
         }
 
