@@ -59,5 +59,7 @@ namespace RSShared
 
     public abstract class SharedDetails : SharedDialog<IDetailsForm>
     {
+        public ScanItem Item { get; set; }
+
     }
 }

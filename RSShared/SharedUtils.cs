@@ -16,7 +16,7 @@ namespace RSShared
 
         public static void OpenPage(string page)
         {
-            Process.Start(PageUrl(page));
+            Open(PageUrl(page));
         }
 
         public static void OpenGalnoTraSite() { OpenPage("home"); }

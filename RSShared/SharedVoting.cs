@@ -28,6 +28,8 @@ namespace RSShared
 
     public abstract class SharedVoting : SharedDialog<IVotingForm>
     {
+        public ScanItem Item { get; set; }
+
         protected void FrmVoteForLocation_Load(object sender, EventArgs e)
         {
         }

@@ -3,7 +3,9 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build >/dev/null
-export PATH="$PWD/stubs/bin:$PATH" MONO_IOMAP=all
+mkdir -p stubs/srclient/bin
+gcc -shared -fPIC -o stubs/srclient/bin/libsrclient.so stubs/srclient/srclient.c
+export PATH="$PWD/stubs/bin:$PATH" MONO_IOMAP=all LD_LIBRARY_PATH="$PWD/stubs/srclient/bin${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
 mono stubs/GalnoTraServer/bin/Debug/net48/GalnoTraServer.exe 8642 &
 server=$!
 trap 'kill $server' EXIT
