@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -42,6 +43,7 @@ namespace RSShared
         protected bool hasDownloadingScreen;
 
         public string PackName { get; set; }
+        public List<ScanItem> PackItems { get; set; }
         protected SortOrder CurrentSortOrder { get; set; }
         protected int OutOfDateDriversCount { get; set; }
         protected int OutOfDateSoftwareCount { get; set; }

@@ -4,5 +4,22 @@ namespace normeno
 {
     class RSBackupsScreen : SharedBackupsScreen
     {
+        public RSBackupsScreen()
+        {
+            _screen = new ScrMyPacks();
+            _screen.Load += ScrMyPacks_Load;
+
+            _screen.BtnClose.Click += btnClose_Click;
+            _screen.BtnCreatePack.Click += btnCreatePack_Click;
+            _screen.LnkManageAccount.LinkClicked += lnkManageAccount_LinkClicked;
+            _screen.LnkLogout.LinkClicked += lnkLogout_LinkClicked;
+            _screen.DownloadsHeader.Click += DownloadsHeader_Click;
+
+            // The list is owner drawn, so it shows nothing without these handlers.
+            _screen.LstResults.DrawColumnHeader += lstResults_DrawColumnHeader;
+            _screen.LstResults.DrawItem += lstResults_DrawItem;
+            _screen.LstResults.DrawSubItem += lstResults_DrawSubItem;
+            _screen.LstResults.ItemActivate += lstResults_ItemActivate;
+        }
     }
 }
