@@ -1,5 +1,5 @@
 using System;
-using System.ComponentModel;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace RSShared
@@ -22,17 +22,26 @@ namespace RSShared
         protected void CreatingPack_Shown(object sender, EventArgs e)
         {
             _form.LblPackName.Text = PackName;
-            var worker = new BackgroundWorker();
-            worker.DoWork += (s, a) => Pack.Create(PackName, Description);
-            worker.RunWorkerCompleted += Worker_RunWorkerCompleted;
-            worker.RunWorkerAsync();
+            new Thread(() =>
+            {
+                ServiceException error = null;
+                try
+                {
+                    Pack.Create(PackName, Description);
+                }
+                catch (ServiceException ex)
+                {
+                    error = ex;
+                }
+                Form.BeginInvoke((Action)(() => Created(error)));
+            }) { IsBackground = true }.Start();
         }
 
-        private void Worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void Created(ServiceException error)
         {
-            if (e.Error != null)
-                SharedMessageUtils.Show(e.Error.Message, Properties.Resources.CreateBackup, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            Close(e.Error == null ? DialogResult.OK : DialogResult.Cancel);
+            if (error != null)
+                SharedMessageUtils.Show(error.Message, Properties.Resources.CreateBackup, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            Close(error == null ? DialogResult.OK : DialogResult.Cancel);
         }
     }
 }
