@@ -87,17 +87,19 @@ namespace RSShared
         }
 
         /// <summary>
-        /// Opens the pack in the results screen's pack mode.
+        /// A click on a pack's row, in any column, opens the pack in the results screen's pack mode.
         /// </summary>
-        protected void lstResults_ItemActivate(object sender, EventArgs e)
+        protected void lstResults_MouseDown(object sender, MouseEventArgs e)
         {
-            if (_screen.LstResults.SelectedItems.Count == 0)
+            var row = _screen.LstResults.HitTest(e.Location).Item;
+            if (row == null)
                 return;
-            var pack = (Pack)_screen.LstResults.SelectedItems[0].Tag;
+            var pack = (Pack)row.Tag;
             var r = ControllerFactory.New<SharedResultsScreen>();
             r.PackName = pack.Name;
             r.PackItems = pack.Items;
-            Navigate(r);
+            // Navigating disposes this list, so it waits until the list has done with the click.
+            _screen.LstResults.BeginInvoke((Action)(() => Navigate(r)));
         }
 
         protected void btnCreatePack_Click(object sender, EventArgs e)

@@ -19,7 +19,7 @@ namespace normeno
             _screen.LstResults.DrawColumnHeader += lstResults_DrawColumnHeader;
             _screen.LstResults.DrawItem += lstResults_DrawItem;
             _screen.LstResults.DrawSubItem += lstResults_DrawSubItem;
-            _screen.LstResults.ItemActivate += lstResults_ItemActivate;
+            _screen.LstResults.MouseDown += lstResults_MouseDown;
         }
     }
 }

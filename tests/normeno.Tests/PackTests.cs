@@ -91,8 +91,9 @@ namespace normeno.Tests
         {
             SharedMainForm main;
             var screen = Backups(out main, "Office PC");
-            screen.LstResults.Items[0].Selected = true;
-            Raise(screen.LstResults, "OnItemActivate", EventArgs.Empty);
+            var name = screen.LstResults.Items[0].SubItems[1].Bounds;
+            Raise(screen.LstResults, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, name.X + 5, name.Y + 5, 0));
+            Application.DoEvents();
 
             var results = Assert.IsAssignableFrom<SharedResultsScreen>(main.ActiveScr);
             Assert.Equal("Office PC", results.PackName);
