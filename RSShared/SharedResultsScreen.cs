@@ -43,7 +43,12 @@ namespace RSShared
         protected bool hasDownloadingScreen;
 
         public string PackName { get; set; }
+
+        /// <summary>
+        /// The items of the pack shown in pack mode.
+        /// </summary>
         public List<ScanItem> PackItems { get; set; }
+
         protected SortOrder CurrentSortOrder { get; set; }
         protected int OutOfDateDriversCount { get; set; }
         protected int OutOfDateSoftwareCount { get; set; }
