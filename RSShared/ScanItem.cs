@@ -46,6 +46,32 @@ namespace RSShared
     {
         public List<ScanItem> Items { get; set; } = new List<ScanItem>();
 
+        /// <summary>
+        /// Names of the items the user moved to the archive or hid; later scans leave them out.
+        /// </summary>
+        public List<string> Archived { get; set; } = new List<string>();
+
+        /// <summary>
+        /// The number of items with that status, of that type when one is given.
+        /// </summary>
+        public int Count(ItemStatus status, ItemType? type = null)
+        {
+            return Items.FindAll(i => i.Status == status && (type == null || i.Type == type)).Count;
+        }
+
+        /// <summary>
+        /// The items the scan found on this computer (all but the missing programs).
+        /// </summary>
+        public int Scanned(ItemType? type = null)
+        {
+            return Items.FindAll(i => i.Status != ItemStatus.Missing && (type == null || i.Type == type)).Count;
+        }
+
+        public int OutOfDate
+        {
+            get { return Count(ItemStatus.Functional) + Count(ItemStatus.Critical); }
+        }
+
         public static string Folder
         {
             get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "GalnoTra"); }

@@ -100,6 +100,12 @@ namespace RSShared
         public bool IsFirstScan { get { return GetBool("IsFirstScan", true); } set { Set("IsFirstScan", value); } }
         public DateTime LastScan { get { return GetDate("LastScan"); } set { Set("LastScan", value); } }
         public bool ShouldTray { get { return GetBool("ShouldTray", true); } set { Set("ShouldTray", value); } }
+        public bool AutoScan { get { return GetBool("AutoScan", false); } set { Set("AutoScan", value); } }
+
+        /// <summary>
+        /// The time of day of the autoscan (its date part is not used).
+        /// </summary>
+        public DateTime AutoScanTime { get { return GetDate("AutoScanTime"); } set { Set("AutoScanTime", value); } }
 
         public string DownloadFolder
         {

@@ -4,5 +4,10 @@ namespace normeno
 {
     class RSScanningScreen : SharedScanningScreen
     {
+        public RSScanningScreen()
+        {
+            _screen = new ScrScanning();
+            _screen.Load += Scanning_Load;
+        }
     }
 }
