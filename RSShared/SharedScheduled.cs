@@ -1,4 +1,7 @@
 using System;
+using System.ComponentModel;
+using System.Net.NetworkInformation;
+using System.Windows.Forms;
 
 namespace RSShared
 {
@@ -9,6 +12,8 @@ namespace RSShared
     public abstract class SharedScheduled
     {
         protected static SharedScheduled _current;
+        private static Timer _timer;
+        private static bool _running;
 
         protected abstract string OfflineMessage { get; }
         protected abstract string CannotConnectToInternetOfflineMessage { get; }
@@ -18,10 +23,65 @@ namespace RSShared
 
         public static void Start()
         {
+            if (_timer != null)
+                return;
+            _timer = new Timer { Interval = 60000 };
+            _timer.Tick += (s, e) => Check(DateTime.Now);
+            _timer.Start();
         }
 
         public static void Stop()
         {
+            if (_timer == null)
+                return;
+            _timer.Dispose();
+            _timer = null;
+        }
+
+        /// <summary>
+        /// Starts the autoscan when it is on, its time of day has come and no scan ran since.
+        /// </summary>
+        public static void Check(DateTime now)
+        {
+            var settings = SharedSettings.Current;
+            var due = now.Date + settings.AutoScanTime.TimeOfDay;
+            if (!settings.AutoScan || now < due || settings.LastScan >= due || _running)
+                return;
+            _running = true;
+            var worker = new BackgroundWorker();
+            worker.DoWork += (s, e) => e.Result = Scanner.Scan(Inventory.Read());
+            worker.RunWorkerCompleted += (s, e) =>
+            {
+                _running = false;
+                _current.ShowOutcome(e.Error, e.Error == null ? (ScanResults)e.Result : null);
+            };
+            worker.RunWorkerAsync();
+        }
+
+        private void ShowOutcome(Exception error, ScanResults results)
+        {
+            var ni = SharedProgram.ni;
+            ni.BalloonTipTitle = Properties.Resources.GalnoTra2010;
+            if (error != null)
+            {
+                ni.BalloonTipIcon = ToolTipIcon.Error;
+                ni.BalloonTipText = !(error is ServiceOfflineException) ? error.Message
+                    : NetworkInterface.GetIsNetworkAvailable() ? OfflineMessage : CannotConnectToInternetOfflineMessage;
+            }
+            else if (results.OutOfDate > 0)
+            {
+                ni.BalloonTipIcon = ToolTipIcon.Warning;
+                ni.BalloonTipTitle = AutoScanCompleteMessage;
+                ni.BalloonTipText = string.Format(NumberUpdatesAvailable1Message, results.OutOfDate)
+                    + (SharedSettings.Current.Authenticated ? " " + DownloadUpdatesAutomaticallyMessage : "");
+            }
+            else
+            {
+                ni.BalloonTipIcon = ToolTipIcon.Info;
+                ni.BalloonTipText = AutoScanCompleteMessage;
+            }
+            ni.Visible = true;
+            ni.ShowBalloonTip(5000);
         }
     }
 }
