@@ -14,8 +14,11 @@ namespace RSShared
         public static ScanResults Scan(List<ScanItem> inventory)
         {
             var fields = new List<string>();
-            foreach (var item in inventory)
-                fields.AddRange(new[] { "name", item.Name, "version", item.Version, "vendor", item.Vendor, "type", item.Type.ToString() });
+            for (int i = 0; i < inventory.Count; i++)
+            {
+                var item = inventory[i];
+                fields.AddRange(new[] { "name" + i, item.Name, "version" + i, item.Version, "vendor" + i, item.Vendor, "type" + i, item.Type.ToString() });
+            }
             var answer = Service.Call("scan", fields.ToArray());
 
             // Items the user archived or hid stay away from every later scan.

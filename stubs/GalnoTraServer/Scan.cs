@@ -10,28 +10,25 @@ namespace GalnoTraServer
     public partial class Handlers
     {
         /// <summary>
-        /// Fields: name, version, vendor, type, repeated once an item. Items the catalog does not
+        /// Fields: nameN, versionN, vendorN, typeN for the items N = 0, 1, ... Items the catalog does not
         /// know are answered with status Unknown.
         /// </summary>
         public XElement scan(NameValueCollection form)
         {
-            var names = form.GetValues("name") ?? new string[0];
-            var versions = form.GetValues("version");
-            var vendors = form.GetValues("vendor");
-            var types = form.GetValues("type");
             var answer = new XElement("scan");
             var found = new HashSet<XElement>();
-            for (int i = 0; i < names.Length; i++)
+            for (int i = 0; form["name" + i] != null; i++)
             {
-                var entry = Catalog.Find(names[i]);
-                var item = new XElement("item", new XAttribute("name", names[i]), new XAttribute("version", versions[i]),
-                    new XAttribute("vendor", vendors[i]), new XAttribute("type", types[i]));
+                var entry = Catalog.Find(form["name" + i]);
+                string version = form["version" + i];
+                var item = new XElement("item", new XAttribute("name", form["name" + i]), new XAttribute("version", version),
+                    new XAttribute("vendor", form["vendor" + i]), new XAttribute("type", form["type" + i]));
                 if (entry == null)
                     item.Add(new XAttribute("status", "Unknown"));
                 else
                 {
                     found.Add(entry);
-                    string status = Catalog.CompareVersions(versions[i], (string)entry.Attribute("latest")) >= 0 ? "UpToDate"
+                    string status = Catalog.CompareVersions(version, (string)entry.Attribute("latest")) >= 0 ? "UpToDate"
                         : (bool)entry.Attribute("critical") ? "Critical" : "Functional";
                     item.Add(new XAttribute("status", status));
                     Describe(item, entry);

@@ -1,0 +1,191 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using RSShared;
+using RSShared.Properties;
+using Xunit;
+
+namespace normeno.Tests
+{
+    public class ScanTests
+    {
+        static ScanTests()
+        {
+            // The emulated HKLM of this HOME, not the machine-wide one the other runs share.
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono", "machine"));
+        }
+
+        /// <summary>
+        /// Five entries: two out of date (one critical), two up to date, one unknown to the catalog.
+        /// </summary>
+        private static void WriteInventory()
+        {
+            foreach (var root in new[] { Registry.LocalMachine, Registry.CurrentUser })
+                root.DeleteSubKeyTree(Inventory.UninstallKey, false);
+            Registry.LocalMachine.DeleteSubKeyTree(Inventory.ClassKey, false);
+            Program(Registry.LocalMachine, "firefox", "Mozilla Firefox 115.0 (x64)", "115.0");
+            Program(Registry.CurrentUser, "7zip", "7-Zip 23.01", "23.01");
+            Program(Registry.CurrentUser, "vlc", "VLC media player", "3.0.21");
+            Program(Registry.LocalMachine, "mytool", "My Own Tool", "1.0");
+            using (var key = Registry.LocalMachine.CreateSubKey(Inventory.ClassKey + @"\{4d36e96c-e325-11ce-bfc1-08002be10318}\0000"))
+            {
+                key.SetValue("DriverDesc", "Realtek High Definition Audio");
+                key.SetValue("DriverVersion", "6.0.9600.1");
+                key.SetValue("ProviderName", "Realtek");
+            }
+        }
+
+        private static void Program(RegistryKey root, string id, string name, string version)
+        {
+            using (var key = root.CreateSubKey(Inventory.UninstallKey + "\\" + id))
+            {
+                key.SetValue("DisplayName", name);
+                key.SetValue("DisplayVersion", version);
+            }
+        }
+
+        private static void Pump(Func<bool> done)
+        {
+            var end = DateTime.Now.AddSeconds(20);
+            while (!done() && DateTime.Now < end)
+                Application.DoEvents();
+            Assert.True(done());
+        }
+
+        private static T Show<T>(T screen) where T : SharedScreen
+        {
+            var form = new Form();
+            form.Controls.Add(screen.Control);
+            form.Show();
+            Application.DoEvents();
+            return screen;
+        }
+
+        [Fact]
+        public void ScanOfRegistryShowsCountsOnPostResults()
+        {
+            TestEnv.Start();
+            WriteInventory();
+            var main = ControllerFactory.New<SharedMainForm>();
+            main.Show();
+            Pump(() => main.ActiveScr is SharedPostResults);
+            var post = (IPostResults)main.ActiveScr.Control;
+            Assert.Equal(new[] { "5", "2", "1", "1" }, new[] { post.LblScannedCount.Text, post.LblUpToDateCount.Text, post.LblFunctionalCount.Text, post.LblCriticalCount.Text });
+            Assert.Equal("1", post.LblTotalDriversCount.Text);
+            Assert.Equal("4", post.LblTotalSoftwareCount.Text);
+            var results = ScanResults.Load();
+            Assert.Equal(ItemStatus.Critical, results.Items.Single(i => i.Name.StartsWith("Mozilla")).Status);
+            Assert.Equal(ItemStatus.Unknown, results.Items.Single(i => i.Name == "My Own Tool").Status);
+            Assert.Equal(new[] { "LibreOffice", "Notepad++" }, results.Items.Where(i => i.Status == ItemStatus.Missing).Select(i => i.Name));
+            Assert.Equal(2, SharedSettings.Current.ItemsFound);
+            main.Form.Dispose();
+        }
+
+        [Fact]
+        public void ResultsListIsSortedAndFiltered()
+        {
+            TestEnv.Start();
+            new ScanResults
+            {
+                Items = new List<ScanItem>
+                {
+                    new ScanItem { Name = "Drv A", Type = ItemType.Driver, Status = ItemStatus.UpToDate },
+                    new ScanItem { Name = "Soft D", Type = ItemType.Software, Status = ItemStatus.UpToDate },
+                    new ScanItem { Name = "Soft C", Type = ItemType.Software, Status = ItemStatus.Functional },
+                    new ScanItem { Name = "Miss E", Type = ItemType.Software, Status = ItemStatus.Missing },
+                    new ScanItem { Name = "Drv B", Type = ItemType.Driver, Status = ItemStatus.Critical },
+                }
+            }.Save();
+            var screen = (IResultsScreen)Show(ControllerFactory.New<SharedResultsScreen>()).Control;
+            Func<string> names = () => string.Join(",", screen.LstResults.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+            Assert.Equal("Drv B,Drv A,Soft C,Soft D,Miss E", names());
+            screen.CbSort.SelectedIndex = 1;
+            Assert.Equal("Soft C,Soft D,Drv B,Drv A,Miss E", names());
+            screen.ChkDrivers.Checked = false;
+            screen.ChkRecommended.Checked = false;
+            Assert.Equal("Soft C,Soft D", names());
+            screen.LstResults.FindForm().Dispose();
+        }
+
+        [Fact]
+        public void ArchivedItemIsLeftOutOfNextScan()
+        {
+            TestEnv.Start();
+            WriteInventory();
+            Scanner.Scan(Inventory.Read());
+            var controller = Show(ControllerFactory.New<SharedResultsScreen>());
+            var screen = (IResultsScreen)controller.Control;
+            var row = screen.LstResults.Items.Cast<ListViewItem>().First(i => i.SubItems[1].Text == "7-Zip 23.01");
+            var at = row.SubItems[1].Bounds;
+            typeof(SharedResultsScreen).GetMethod("SharedResultsTable_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(controller, new object[] { screen.LstResults, new MouseEventArgs(MouseButtons.Right, 1, at.X + 5, at.Y + 5, 0) });
+            screen.miArchive.PerformClick();
+            Assert.DoesNotContain(screen.LstResults.Items.Cast<ListViewItem>(), i => i.SubItems[1].Text == "7-Zip 23.01");
+            screen.LstResults.FindForm().Dispose();
+
+            var next = Scanner.Scan(Inventory.Read());
+            Assert.DoesNotContain(next.Items, i => i.Name == "7-Zip 23.01");
+            Assert.Equal(1, SharedSettings.Current.ItemsFound);
+        }
+
+        [Fact]
+        public void StartScreenShowsStatusOfLastScan()
+        {
+            TestEnv.Start();
+            WriteInventory();
+            Scanner.Scan(Inventory.Read());
+            var screen = (IStartScreen)Show(ControllerFactory.New<SharedStartScreen>()).Control;
+            Assert.Equal(SharedSettings.Current.LastScan.ToString("g"), screen.LblLastScan.Text);
+            Assert.Equal("2", screen.LblItemsFound.Text);
+            Assert.Equal("2", screen.LblUpToDateItemsFound.Text);
+            Assert.Equal("2", screen.LblMissingPrograms.Text);
+            Assert.Equal(string.Format(Resources.NumberUpdatesAvailable1, 2), screen.LabelStatus.Text);
+            screen.LblLicense.FindForm().Dispose();
+        }
+
+        [Fact]
+        public void AutoscanAtItsTimeTellsUpdatesFound()
+        {
+            TestEnv.Start();
+            WriteInventory();
+            SharedProgram._program.CreateNotifyIcon();
+            var settings = (SharedSettings)SharedSettings.Current;
+            settings.AutoScan = true;
+            settings.AutoScanTime = DateTime.Today.AddHours(10);
+            SharedScheduled.Check(DateTime.Today.AddHours(9));
+            Assert.Equal(DateTime.MinValue, SharedSettings.Current.LastScan);
+
+            SharedProgram.ni.BalloonTipText = "";
+            SharedScheduled.Check(DateTime.Today.AddHours(10).AddMinutes(1));
+            Pump(() => SharedProgram.ni.BalloonTipText != "");
+            Assert.Equal(string.Format(Resources.NumberUpdatesAvailable1, 2), SharedProgram.ni.BalloonTipText);
+            Assert.Equal(ToolTipIcon.Warning, SharedProgram.ni.BalloonTipIcon);
+        }
+
+        [Fact]
+        public void UnreachableServiceIsToldOnScanningScreen()
+        {
+            TestEnv.Start();
+            var url = Service.BaseUrl;
+            Service.BaseUrl = "http://localhost:1/";
+            try
+            {
+                var main = ControllerFactory.New<SharedMainForm>();
+                main.Show();
+                Pump(() => TestEnv.Messages.Count > 0);
+                Assert.Equal(string.Format(Resources.IsOffline, Resources.GalnoTra), TestEnv.Messages[0]);
+                Assert.IsAssignableFrom<SharedScanningScreen>(main.ActiveScr);
+                Assert.Equal(TestEnv.Messages[0], ((IScanningScreen)main.ActiveScr.Control).LblStatus.Text);
+                main.Form.Dispose();
+            }
+            finally
+            {
+                Service.BaseUrl = url;
+            }
+        }
+    }
+}
