@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -36,5 +37,7 @@ namespace RSShared
 
     public abstract class SharedNonpaidDownload : SharedScreen<INonpaidDownload>
     {
+        public List<ScanItem> Items { get; set; }
+
     }
 }

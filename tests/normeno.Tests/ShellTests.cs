@@ -12,7 +12,6 @@ namespace normeno.Tests
         {
             var main = ControllerFactory.New<SharedMainForm>();
             main.Show();
-            Application.DoEvents();
             return main;
         }
 
