@@ -75,7 +75,7 @@ namespace normeno
                 label.BackColor = Color.Transparent;
                 label.Cursor = Cursors.Hand;
                 label.Font = new Font("Segoe UI", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
-                label.ForeColor = Color.SteelBlue;
+                label.ForeColor = Color.White;
                 label.Location = new Point(0, 56);
                 label.Size = new Size(80, 18);
                 label.TextAlign = ContentAlignment.MiddleCenter;
