@@ -1,8 +1,13 @@
-using System.Windows.Forms;
-
 namespace RSShared
 {
-    public abstract class SharedHelp : SharedDialog<Form>
+    /// <summary>
+    /// Help has no window of its own: it opens the help page.
+    /// </summary>
+    public abstract class SharedHelp
     {
+        public void Show()
+        {
+            SharedUtils.OpenHelp();
+        }
     }
 }

@@ -34,7 +34,11 @@ namespace RSShared
         public static void Stop()
         {
             if (_mutex != null)
+            {
                 _mutex.ReleaseMutex();
+                _mutex.Close();
+                _mutex = null;
+            }
         }
     }
 
