@@ -120,10 +120,6 @@ namespace RSShared
 
         // Options (issue 8)
         public static string DefaultDownloadFolder { get { return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "GalnoTra Downloads"); } }
-        public bool DeleteDownloads { get { return GetBool("DeleteDownloads", true); } set { Set("DeleteDownloads", value); } }
-        public int DeleteDownloadsDays { get { return GetInt("DeleteDownloadsDays", 30); } set { Set("DeleteDownloadsDays", value); } }
-        public bool ShowVoteReminder { get { return GetBool("ShowVoteReminder", true); } set { Set("ShowVoteReminder", value); } }
-        public int RestorePointMode { get { return GetInt("RestorePointMode", 0); } set { Set("RestorePointMode", value); } }
         public bool RestoreReminder { get { return GetBool("RestoreReminder", true); } set { Set("RestoreReminder", value); } }
         public bool AutoScan { get { return GetBool("AutoScan", false); } set { Set("AutoScan", value); } }
         public DateTime AutoScanTime { get { var t = GetDate("AutoScanTime"); return t == DateTime.MinValue ? DateTime.Today.AddHours(23).AddMinutes(23) : t; } set { Set("AutoScanTime", value); } }
