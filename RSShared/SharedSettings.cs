@@ -124,11 +124,8 @@ namespace RSShared
             set { Set("DownloadFolder", value); }
         }
 
-        // Options (issue 8)
         public static string DefaultDownloadFolder { get { return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "GalnoTra Downloads"); } }
         public bool RestoreReminder { get { return GetBool("RestoreReminder", true); } set { Set("RestoreReminder", value); } }
-        public bool AutoScan { get { return GetBool("AutoScan", false); } set { Set("AutoScan", value); } }
-        public DateTime AutoScanTime { get { var t = GetDate("AutoScanTime"); return t == DateTime.MinValue ? DateTime.Today.AddHours(23).AddMinutes(23) : t; } set { Set("AutoScanTime", value); } }
         public bool DisplayMessages { get { return GetBool("DisplayMessages", true); } set { Set("DisplayMessages", value); } }
         public int DownloadNewUpdates { get { return GetInt("DownloadNewUpdates", 0); } set { Set("DownloadNewUpdates", value); } }
         public bool RunOnStartUp { get { return GetBool("RunOnStartUp", false); } set { Set("RunOnStartUp", value); } }
