@@ -1,8 +1,35 @@
-using System.Windows.Forms;
+using System.Collections.Generic;
+using RSShared.Properties;
 
 namespace RSShared
 {
-    public abstract class SharedDownloadResults : SharedDialog<Form>
+    /// <summary>
+    /// E-mails the list of updates (the given items, else the last scan's out-of-date ones)
+    /// through the service.
+    /// </summary>
+    public abstract class SharedDownloadResults : SharedEmailDialog
     {
+        protected SharedDownloadResults(IEmailForm form) : base(form)
+        {
+        }
+
+        public List<ScanItem> Items { get; set; }
+
+        protected override string Header
+        {
+            get { return Resources.DownloadResults; }
+        }
+
+        protected override string Send(string email)
+        {
+            var items = Items ?? ScanResults.Load().Items.FindAll(i => i.Status == ItemStatus.Functional || i.Status == ItemStatus.Critical);
+            var values = new List<string> { "email", email };
+            foreach (var item in items)
+            {
+                values.Add("item");
+                values.Add(string.Format("{0} {1} ({2})", item.Name, item.LatestVersion, item.Vendor));
+            }
+            return Service.Call("emailresults", values.ToArray()).InnerText;
+        }
     }
 }

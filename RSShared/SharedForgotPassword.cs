@@ -1,8 +1,24 @@
-using System.Windows.Forms;
+using RSShared.Properties;
 
 namespace RSShared
 {
-    public abstract class SharedForgotPassword : SharedDialog<Form>
+    /// <summary>
+    /// Forgot key: the service sends a reminder of the key to the e-mail address.
+    /// </summary>
+    public abstract class SharedForgotPassword : SharedEmailDialog
     {
+        protected SharedForgotPassword(IEmailForm form) : base(form)
+        {
+        }
+
+        protected override string Header
+        {
+            get { return Resources.ForgotKey; }
+        }
+
+        protected override string Send(string email)
+        {
+            return Service.Call("forgotkey", "email", email).InnerText;
+        }
     }
 }

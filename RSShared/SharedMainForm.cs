@@ -34,6 +34,14 @@ namespace RSShared
 
         public SharedScreen ActiveScr { get; private set; }
 
+        /// <summary>
+        /// The header, whose navigation CheckRegister shows or hides by the member state.
+        /// </summary>
+        public SharedHeader Header
+        {
+            get { return _form.NavigatePanel; }
+        }
+
         public abstract Point ScreenLocationUpperLeft { get; }
         public abstract Padding ScreenMargin { get; }
         public abstract Padding ScreenPadding { get; }

@@ -10,9 +10,15 @@ namespace RSShared
         Control BtnHelp { get; }
         Control BtnRegister { get; }
         LinkLabel LnkForgotKey { get; }
+        LinkLabel LnkPurchase { get; }
         CheckBox ChkShowHide { get; }
+        TextBox TxtEmail { get; }
+        TextBox TxtKey { get; }
     }
 
+    /// <summary>
+    /// The member's log-in: closes with OK only when the service accepted it.
+    /// </summary>
     public abstract class SharedRegisterLogin : SharedDialog<IRegisterLoginForm>
     {
         protected virtual void ShowPaidPage()
@@ -21,26 +27,35 @@ namespace RSShared
 
         protected void FrmRegisterLogin_Load(object sender, EventArgs e)
         {
+            _form.TxtEmail.Text = SharedSettings.Current.Email;
+            // The edition's constructor wires the other controls; the paid page link is wired here.
+            _form.LnkPurchase.LinkClicked += delegate { ShowPaidPage(); };
         }
 
         protected void btnClose_Click(object sender, EventArgs e)
         {
+            Close(DialogResult.Cancel);
         }
 
         protected void btnHelp_Click(object sender, EventArgs e)
         {
+            SharedUtils.OpenHelp();
         }
 
         protected void btnRegister_Click(object sender, EventArgs e)
         {
+            if (Membership.TryLogIn(_form.TxtEmail.Text, _form.TxtKey.Text))
+                Close(DialogResult.OK);
         }
 
         protected void btnForgotKey_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            ControllerFactory.New<SharedForgotPassword>().ShowDialog(Form);
         }
 
         protected void ChkShowHide_CheckedChanged(object sender, EventArgs e)
         {
+            Membership.ShowKey(_form.TxtKey, _form.ChkShowHide.Checked);
         }
     }
 }

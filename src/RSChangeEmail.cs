@@ -4,5 +4,8 @@ namespace normeno
 {
     class RSChangeEmail : SharedChangeEmail
     {
+        public RSChangeEmail() : base(new FrmEmail())
+        {
+        }
     }
 }

@@ -4,5 +4,8 @@ namespace normeno
 {
     class RSDownloadResults : SharedDownloadResults
     {
+        public RSDownloadResults() : base(new FrmEmail())
+        {
+        }
     }
 }

@@ -4,5 +4,8 @@ namespace normeno
 {
     class RSForgotPassword : SharedForgotPassword
     {
+        public RSForgotPassword() : base(new FrmEmail())
+        {
+        }
     }
 }

@@ -4,5 +4,8 @@ namespace normeno
 {
     class RSLogin : SharedLogin
     {
+        public RSLogin() : base(new FrmRegisterLogin())
+        {
+        }
     }
 }

@@ -4,5 +4,10 @@ namespace normeno
 {
     class RSRegister : SharedRegister
     {
+        public RSRegister()
+        {
+            _form = new FrmRegister();
+            _form.LnkMember.LinkClicked += lnkMember_LinkClicked;
+        }
     }
 }
