@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using RSShared.Properties;
 
 namespace RSShared
 {
@@ -34,7 +36,142 @@ namespace RSShared
         System.Windows.Forms.Label LblUpdatesTitle { get; }
     }
 
+    /// <summary>
+    /// The free user's download: the scan's counts and bars, then the choice of version. Free
+    /// lists the updates with their makers' pages; Premium opens the paid page and the log-in.
+    /// </summary>
     public abstract class SharedNonpaidDownload : SharedScreen<INonpaidDownload>
     {
+        /// <summary>
+        /// The updates the user chose to download.
+        /// </summary>
+        public List<ScanItem> Items { get; set; }
+
+        /// <summary>
+        /// Where the maker offers the item's update.
+        /// </summary>
+        public static string MakerPage(ScanItem item)
+        {
+            return SharedUtils.PageUrl("vendor?id=" + Uri.EscapeDataString(item.Id));
+        }
+
+        /// <summary>
+        /// Sizes the three segments of a results bar (up to date, functional, critical) to their
+        /// shares and writes the percentages.
+        /// </summary>
+        public static void ShowBar(TableLayoutPanel bar, Label green, Label orange, Label red, int upToDate, int functional, int critical)
+        {
+            int total = Math.Max(1, upToDate + functional + critical);
+            var counts = new[] { upToDate, functional, critical };
+            var labels = new[] { green, orange, red };
+            for (int i = 0; i < 3; i++)
+            {
+                int percent = counts[i] * 100 / total;
+                bar.ColumnStyles[i] = new ColumnStyle(SizeType.Percent, counts[i] * 100f / total);
+                labels[i].Text = counts[i] == 0 ? "" : percent + "%";
+            }
+        }
+
+        protected void NonpaidDownload_Load(object sender, EventArgs e)
+        {
+            var all = ScanResults.Load().Items;
+            int upToDate = all.FindAll(i => i.Status == ItemStatus.UpToDate).Count;
+            int functional = all.FindAll(i => i.Status == ItemStatus.Functional).Count;
+            int critical = all.FindAll(i => i.Status == ItemStatus.Critical).Count;
+            _screen.LblScannedCount.Text = all.Count.ToString();
+            _screen.LblUpToDateCount.Text = upToDate.ToString();
+            _screen.LblFunctionalCount.Text = functional.ToString();
+            _screen.LblCriticalCount.Text = critical.ToString();
+            ShowBar(_screen.PanelResultsBar, _screen.LblPercentGreen, _screen.LblPercentOrange, _screen.LblPercentRed, upToDate, functional, critical);
+            _screen.LblUpdatesTitle.Text = string.Format(Resources.NumberUpdatesAvailable1, Items.Count);
+
+            var list = _screen.LstResults;
+            list.Columns[1].Text = Resources.Name;
+            list.Columns[2].Text = Resources.Vendor;
+            list.Activation = ItemActivation.OneClick;
+            foreach (var item in Items)
+            {
+                var row = new ListViewItem(new[] { "", item.Name + " " + item.LatestVersion, item.Vendor });
+                row.Tag = item;
+                row.ToolTipText = MakerPage(item);
+                list.Items.Add(row);
+            }
+            ShowPanels(_screen.PanelSelectVersion);
+        }
+
+        /// <summary>
+        /// Shows the given panels and hides the others of the screen.
+        /// </summary>
+        protected void ShowPanels(params Panel[] panels)
+        {
+            foreach (var p in new[] { _screen.PanelSelectVersion, _screen.PanelStats, _screen.PanelResults, _screen.PanelLogin })
+                p.Visible = Array.IndexOf(panels, p) >= 0;
+        }
+
+        protected void btnFree_Click(object sender, EventArgs e)
+        {
+            _screen.LstResults.ShowItemToolTips = true;
+            ShowPanels(_screen.PanelStats, _screen.PanelResults);
+        }
+
+        protected void btnPremium_Click(object sender, EventArgs e)
+        {
+            SharedProgram._program.OpenPaidSite();
+            _screen.TxtEmail.Text = SharedSettings.Current.Email;
+            ShowPanels(_screen.PanelStats, _screen.PanelLogin);
+        }
+
+        /// <summary>
+        /// A click on an update opens its maker's page.
+        /// </summary>
+        protected void lstResults_ItemActivate(object sender, EventArgs e)
+        {
+            foreach (ListViewItem row in _screen.LstResults.SelectedItems)
+                System.Diagnostics.Process.Start(MakerPage((ScanItem)row.Tag));
+        }
+
+        protected void lstResults_DrawColumnHeader(object sender, DrawListViewColumnHeaderEventArgs e)
+        {
+            e.DrawDefault = true;
+        }
+
+        protected void lstResults_DrawItem(object sender, DrawListViewItemEventArgs e)
+        {
+            e.DrawDefault = true;
+        }
+
+        protected void btnDownloadResults_Click(object sender, EventArgs e)
+        {
+            var d = ControllerFactory.New<SharedDownloadResults>();
+            d.Items = Items;
+            d.ShowDialog(Control.FindForm());
+        }
+
+        protected void btnLogin_Click(object sender, EventArgs e)
+        {
+            // A member goes on from the results, where Download Selected now downloads.
+            if (Membership.TryLogIn(_screen.TxtEmail.Text, _screen.TxtPassword.Text))
+                SharedProgram._program.NavigateToResults();
+        }
+
+        protected void btnClose_Click(object sender, EventArgs e)
+        {
+            ShowPanels(_screen.PanelSelectVersion);
+        }
+
+        protected void btnHelp_Click(object sender, EventArgs e)
+        {
+            SharedUtils.OpenHelp();
+        }
+
+        protected void lnkForgotKey_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            ControllerFactory.New<SharedForgotPassword>().ShowDialog(Control.FindForm());
+        }
+
+        protected void ChkShowHide_CheckedChanged(object sender, EventArgs e)
+        {
+            Membership.ShowKey(_screen.TxtPassword, _screen.ChkShowHide.Checked);
+        }
     }
 }

@@ -78,6 +78,9 @@ namespace RSShared
 
         protected void btnLogOut_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            Membership.LogOut();
+            Membership.CheckRegister();
+            Navigate(ControllerFactory.New<SharedScanningScreen>());
         }
 
         protected void btnOK_Click(object sender, EventArgs e)
@@ -86,14 +89,25 @@ namespace RSShared
 
         protected void btnMemberOK_Click(object sender, EventArgs e)
         {
+            Membership.TryLogIn(_screen.TxtEmailAddress.Text, _screen.TxtPassword.Text);
         }
 
         protected void rdbGuest_Click(object sender, EventArgs e)
         {
+            EnableMemberFields(false);
         }
 
         protected void rdbPremium_Click(object sender, EventArgs e)
         {
+            EnableMemberFields(true);
+        }
+
+        /// <summary>
+        /// The e-mail, key and Member OK are for the premium choice only.
+        /// </summary>
+        private void EnableMemberFields(bool enabled)
+        {
+            _screen.TxtEmailAddress.Enabled = _screen.TxtPassword.Enabled = _screen.ChkShowHide.Enabled = _screen.BtnMemberOk.Enabled = enabled;
         }
 
         protected void chkTray_CheckedChanged(object sender, EventArgs e)
@@ -134,10 +148,13 @@ namespace RSShared
 
         protected void btnChangeEmail_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            ControllerFactory.New<SharedChangeEmail>().ShowDialog(Control.FindForm());
+            _screen.TxtEmailAddress.Text = SharedSettings.Current.Email;
         }
 
         protected void btnUpgrade_Click(object sender, EventArgs e)
         {
+            OpenPaidVersion();
         }
 
         protected void chkAutoscan_CheckedChanged(object sender, EventArgs e)
@@ -178,6 +195,7 @@ namespace RSShared
 
         protected void ChkShowHide_CheckedChanged(object sender, EventArgs e)
         {
+            Membership.ShowKey(_screen.TxtPassword, _screen.ChkShowHide.Checked);
         }
 
         protected void LnkKnowledgeBase_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

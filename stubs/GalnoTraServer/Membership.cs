@@ -1,0 +1,35 @@
+// Stand-in for the product's sign-in and membership service (DESIGN.md section 4): log-in and
+// change of e-mail always refuse, forgot key answers that a reminder is on its way, and e-mailed
+// results are kept in the store (emailresults.xml) with the list that was sent.
+using System.Collections.Specialized;
+using System.Linq;
+using System.Xml.Linq;
+
+namespace GalnoTraServer
+{
+    public partial class Handlers
+    {
+        public XElement login(NameValueCollection form)
+        {
+            throw new Refused("The e-mail address or registration key was not recognized. Please check your e-mail receipt and try again.");
+        }
+
+        public XElement changeemail(NameValueCollection form)
+        {
+            throw new Refused("Your e-mail address could not be changed: this computer is not signed in to a membership.");
+        }
+
+        public XElement forgotkey(NameValueCollection form)
+        {
+            return new XElement("sent", string.Format("A reminder of your registration key is on its way to {0}.", form["email"]));
+        }
+
+        public XElement emailresults(NameValueCollection form)
+        {
+            var items = form.GetValues("item") ?? new string[0];
+            Append("emailresults.xml", new XElement("sent", new XAttribute("email", form["email"] ?? ""),
+                items.Select(i => new XElement("item", i))));
+            return new XElement("sent", string.Format("The list of {0} updates was sent to {1}.", items.Length, form["email"]));
+        }
+    }
+}
