@@ -23,13 +23,8 @@ namespace RSShared
         protected override string Send(string email)
         {
             var items = Items ?? ScanResults.Load().Items.FindAll(i => i.Status == ItemStatus.Functional || i.Status == ItemStatus.Critical);
-            var values = new List<string> { "email", email };
-            foreach (var item in items)
-            {
-                values.Add("item");
-                values.Add(string.Format("{0} {1} ({2})", item.Name, item.LatestVersion, item.Vendor));
-            }
-            return Service.Call("emailresults", values.ToArray()).InnerText;
+            var lines = items.ConvertAll(i => string.Format("{0} {1} ({2})", i.Name, i.LatestVersion, i.Vendor));
+            return Service.Call("emailresults", "email", email, "items", string.Join("\n", lines)).InnerText;
         }
     }
 }

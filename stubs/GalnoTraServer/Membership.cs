@@ -1,6 +1,7 @@
 // Stand-in for the product's sign-in and membership service (DESIGN.md section 4): log-in and
 // change of e-mail always refuse, forgot key answers that a reminder is on its way, and e-mailed
 // results are kept in the store (emailresults.xml) with the list that was sent.
+using System;
 using System.Collections.Specialized;
 using System.Linq;
 using System.Xml.Linq;
@@ -26,7 +27,7 @@ namespace GalnoTraServer
 
         public XElement emailresults(NameValueCollection form)
         {
-            var items = form.GetValues("item") ?? new string[0];
+            var items = (form["items"] ?? "").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
             Append("emailresults.xml", new XElement("sent", new XAttribute("email", form["email"] ?? ""),
                 items.Select(i => new XElement("item", i))));
             return new XElement("sent", string.Format("The list of {0} updates was sent to {1}.", items.Length, form["email"]));
