@@ -127,7 +127,7 @@ namespace RSShared
         protected void lstResults_ItemActivate(object sender, EventArgs e)
         {
             foreach (ListViewItem row in _screen.LstResults.SelectedItems)
-                System.Diagnostics.Process.Start(MakerPage((ScanItem)row.Tag));
+                SharedUtils.Open(MakerPage((ScanItem)row.Tag));
         }
 
         protected void lstResults_DrawColumnHeader(object sender, DrawListViewColumnHeaderEventArgs e)

@@ -129,6 +129,21 @@ namespace normeno.Tests
         }
 
         [Fact]
+        public void GoPremiumOpensPaidPageAndLogInPanel()
+        {
+            TestEnv.Start();
+            string opened = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("XDG_OPEN_LOG", opened);
+            var n = ShowNonpaid(Scan(), out var screen);
+            Click(screen.BtnPrimium);
+            Assert.True(screen.PanelLogin.Visible && !screen.PanelResults.Visible);
+            for (int i = 0; i < 50 && new FileInfo(opened).Length == 0; i++)
+                System.Threading.Thread.Sleep(100);
+            Assert.Equal(Service.BaseUrl + "pages/paid", File.ReadAllText(opened).Trim());
+            n.Control.FindForm().Dispose();
+        }
+
+        [Fact]
         public void ForgotKeyConfirmsReminder()
         {
             TestEnv.Start();
