@@ -101,15 +101,40 @@ namespace RSShared
         public DateTime LastScan { get { return GetDate("LastScan"); } set { Set("LastScan", value); } }
         public bool ShouldTray { get { return GetBool("ShouldTray", true); } set { Set("ShouldTray", value); } }
         public bool ShowVoteSentMessage { get { return GetBool("ShowVoteSentMessage", true); } set { Set("ShowVoteSentMessage", value); } }
+        public bool AutoScan { get { return GetBool("AutoScan", false); } set { Set("AutoScan", value); } }
+
+        /// <summary>
+        /// The time of day of the autoscan (its date part is not used).
+        /// </summary>
+        public DateTime AutoScanTime { get { return GetDate("AutoScanTime"); } set { Set("AutoScanTime", value); } }
+
+        /// <summary>
+        /// Restore point before installing: 0 always ask, 1 not again this session, 2 never (FrmSystemRestore's order).
+        /// </summary>
+        public int RestorePointMode { get { return GetInt("RestorePointMode", 0); } set { Set("RestorePointMode", value); } }
+        public bool DeleteDownloads { get { return GetBool("DeleteDownloads", false); } set { Set("DeleteDownloads", value); } }
+        public int DeleteDownloadsDays { get { return GetInt("DeleteDownloadsDays", 30); } set { Set("DeleteDownloadsDays", value); } }
+        public bool ShowVoteReminder { get { return GetBool("ShowVoteReminder", true); } set { Set("ShowVoteReminder", value); } }
 
         public string DownloadFolder
         {
             get
             {
-                return Get("DownloadFolder", System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "GalnoTra Downloads"));
+                return Get("DownloadFolder", DefaultDownloadFolder);
             }
             set { Set("DownloadFolder", value); }
         }
+
+        public static string DefaultDownloadFolder { get { return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "GalnoTra Downloads"); } }
+        public bool RestoreReminder { get { return GetBool("RestoreReminder", true); } set { Set("RestoreReminder", value); } }
+        public bool DisplayMessages { get { return GetBool("DisplayMessages", true); } set { Set("DisplayMessages", value); } }
+        public int DownloadNewUpdates { get { return GetInt("DownloadNewUpdates", 0); } set { Set("DownloadNewUpdates", value); } }
+        public bool RunOnStartUp { get { return GetBool("RunOnStartUp", false); } set { Set("RunOnStartUp", value); } }
+
+        /// <summary>
+        /// Every value as it stands, for the diagnostics file.
+        /// </summary>
+        public IDictionary<string, string> Values { get { return _values; } }
 
         /// <summary>
         /// Applies the chosen language to the user interface thread.
