@@ -39,7 +39,7 @@ namespace normeno.Tests
         /// </summary>
         private static void Click(Control c)
         {
-            c.BeginInvoke(new Action(() => ClickNow(c)));
+            c.FindForm().BeginInvoke(new Action(() => ClickNow(c)));
         }
 
         private static void ClickNow(Control c)
@@ -84,23 +84,33 @@ namespace normeno.Tests
         }
 
         [Fact]
-        public void VoteFromDetailsChangesTheRatingAndDontShowIsSaved()
+        public void MemberDownloadFromDetailsOpensTheDownloadingScreen()
         {
             TestEnv.Start();
+            TestEnv.Member();
+            var main = ControllerFactory.New<SharedMainForm>();
+            SharedProgram.LastForm = main;
+            main.Show();
             var d = ControllerFactory.New<SharedDetails>();
             d.Item = Synaptics;
-            var ratings = new System.Collections.Generic.List<string>();
-            Run(d.ShowDialog, f =>
+            var result = Run(d.ShowDialog, f =>
             {
-                var details = f as FrmItemDetails;
-                if (details != null)
-                {
-                    if (details.LblLoading.Visible)
-                        return false;
-                    ratings.Add(details.LblCurrentRating.Text);
-                    Click(ratings.Count == 1 ? details.BtnRateIt : details.BtnClose);
-                    return ratings.Count == 2;
-                }
+                Click(((FrmItemDetails)f).BtnDownload);
+                return true;
+            });
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Same(Synaptics, ((SharedDownloadingScreen)main.ActiveScr).Items.Single());
+            main.Form.Dispose();
+        }
+
+        [Fact]
+        public void VoteChangesTheRatingAndDontShowIsSaved()
+        {
+            TestEnv.Start();
+            var v = ControllerFactory.New<SharedVoting>();
+            v.Item = Synaptics;
+            var result = Run(v.ShowDialog, f =>
+            {
                 var vote = f as FrmVoteForLocation;
                 if (vote != null)
                 {
@@ -115,7 +125,8 @@ namespace normeno.Tests
                 Click(sent.BtnOK);
                 return true;
             });
-            Assert.Equal(new[] { "6.8", "6.9" }, ratings);
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal("6.9", Service.Call("details", "id", Synaptics.Id).GetAttribute("rating"));
             Assert.Contains("review=\"" + Resources.VoteComment1 + "\"", Stored("votes.xml"));
             SharedSettings.Current = null;
             Assert.False(SharedSettings.Current.ShowVoteSentMessage);
