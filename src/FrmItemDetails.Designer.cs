@@ -351,6 +351,7 @@ namespace normeno
             this.lblVendorDescription.Location = new System.Drawing.Point(5, 164);
             this.lblVendorDescription.Name = "lblVendorDescription";
             this.lblVendorDescription.Size = new System.Drawing.Size(554, 44);
+            this.lblVendorDescription.TabIndex = 11;
             this.lblVendorDescription.Text = "Vendor Description";
             //
             // lblPhone
@@ -360,6 +361,7 @@ namespace normeno
             this.lblPhone.Location = new System.Drawing.Point(6, 141);
             this.lblPhone.Name = "lblPhone";
             this.lblPhone.Size = new System.Drawing.Size(41, 15);
+            this.lblPhone.TabIndex = 10;
             this.lblPhone.Text = "Phone";
             //
             // lblAddress

@@ -314,12 +314,14 @@ namespace normeno
             this.rbComment3.Location = new Point(130, 0x31);
             this.rbComment3.Name = "rbComment3";
             this.rbComment3.Size = new Size(0x73, 0x11);
+            this.rbComment3.TabIndex = 11;
             this.rbComment3.Text = "Installation problem";
             this.rbComment3.UseVisualStyleBackColor = true;
             this.rbComment2.AutoSize = true;
             this.rbComment2.Location = new Point(130, 0x1a);
             this.rbComment2.Name = "rbComment2";
             this.rbComment2.Size = new Size(0xe8, 0x11);
+            this.rbComment2.TabIndex = 10;
             this.rbComment2.Text = "Smooth update, but haven't seen results yet";
             this.rbComment2.UseVisualStyleBackColor = true;
             this.rbComment1.AutoSize = true;
