@@ -13,40 +13,6 @@ namespace normeno.Tests
     {
         private static readonly ScanItem Synaptics = new ScanItem { Id = "synaptics-touchpad", Name = "Synaptics Pointing Device Driver", Version = "19.0.1" };
 
-        /// <summary>
-        /// Runs a dialog while each form that comes on top is handed to act, again and again until
-        /// act says it is done with it.
-        /// </summary>
-        private static DialogResult Run(Func<DialogResult> show, Func<Form, bool> act)
-        {
-            var done = new System.Collections.Generic.HashSet<Form>();
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    var top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
-                    if (top != null && !done.Contains(top) && act(top))
-                        done.Add(top);
-                };
-                timer.Start();
-                return show();
-            }
-        }
-
-        /// <summary>
-        /// Clicks a control from the message loop, so a dialog it opens runs its own loop while
-        /// the timer goes on.
-        /// </summary>
-        private static void Click(Control c)
-        {
-            c.FindForm().BeginInvoke(new Action(() => ClickNow(c)));
-        }
-
-        private static void ClickNow(Control c)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
-        }
-
         private static string Stored(string file)
         {
             return File.Exists(TestEnv.Store(file)) ? File.ReadAllText(TestEnv.Store(file)) : "";
@@ -60,19 +26,17 @@ namespace normeno.Tests
             d.Item = new ScanItem { Id = "firefox", Name = "Mozilla Firefox", Version = "115.0" };
             FrmItemDetails shown = null;
             bool noPacks = false, vendorTab = false;
-            Run(d.ShowDialog, f =>
+            TestEnv.WhenShown<FrmItemDetails>(x =>
             {
-                var x = (FrmItemDetails)f;
-                if (x.LblLoading.Visible)
-                    return false;
+                TestEnv.Pump(() => !x.LblLoading.Visible);
                 shown = x;
-                ClickNow(x.LabelMoreInfo);
+                TestEnv.Click(x.LabelMoreInfo);
                 noPacks = x.LblHeadingPacknames.Visible;
-                ClickNow(x.LabelVendor);
+                TestEnv.Click(x.LabelVendor);
                 vendorTab = x.PanelVendor.Visible && !x.PanelMoreInfo.Visible;
-                Click(x.BtnClose);
-                return true;
+                TestEnv.Click(x.BtnClose);
             });
+            d.ShowDialog();
             Assert.Equal("115.0", shown.LblMyVersion.Text);
             Assert.Equal("128.0.3", shown.LblCurrentVersion.Text);
             Assert.Equal("Mozilla", shown.LblVendorName.Text);
@@ -93,11 +57,8 @@ namespace normeno.Tests
             main.Show();
             var d = ControllerFactory.New<SharedDetails>();
             d.Item = Synaptics;
-            var result = Run(d.ShowDialog, f =>
-            {
-                Click(((FrmItemDetails)f).BtnDownload);
-                return true;
-            });
+            TestEnv.WhenShown<FrmItemDetails>(f => TestEnv.Click(f.BtnDownload));
+            var result = d.ShowDialog();
             Assert.Equal(DialogResult.OK, result);
             Assert.Same(Synaptics, ((SharedDownloadingScreen)main.ActiveScr).Items.Single());
             main.Form.Dispose();
@@ -109,22 +70,19 @@ namespace normeno.Tests
             TestEnv.Start();
             var v = ControllerFactory.New<SharedVoting>();
             v.Item = Synaptics;
-            var result = Run(v.ShowDialog, f =>
+            TestEnv.WhenShown<FrmVoteForLocation>(vote =>
             {
-                var vote = f as FrmVoteForLocation;
-                if (vote != null)
+                vote.RbRate10.Checked = true;
+                vote.RbComment1.Checked = true;
+                vote.ChkFacebook.Checked = false;
+                TestEnv.WhenShown<FrmVoteSentMessage>(sent =>
                 {
-                    vote.RbRate10.Checked = true;
-                    vote.RbComment1.Checked = true;
-                    vote.ChkFacebook.Checked = false;
-                    Click(vote.BtnSubmit);
-                    return true;
-                }
-                var sent = (FrmVoteSentMessage)f;
-                sent.ChkDontShow.Checked = true;
-                Click(sent.BtnOK);
-                return true;
+                    sent.ChkDontShow.Checked = true;
+                    TestEnv.Click(sent.BtnOK);
+                });
+                TestEnv.Click(vote.BtnSubmit);
             });
+            var result = v.ShowDialog();
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal("6.9", Service.Call("details", "id", Synaptics.Id).GetAttribute("rating"));
             Assert.Contains("review=\"" + Resources.VoteComment1 + "\"", Stored("votes.xml"));
@@ -138,12 +96,12 @@ namespace normeno.Tests
             TestEnv.Start();
             var v = ControllerFactory.New<SharedVoting>();
             v.Item = Synaptics;
-            Run(v.ShowDialog, f =>
+            TestEnv.WhenShown<FrmVoteForLocation>(f =>
             {
-                Click(((FrmVoteForLocation)f).BtnSubmit);
-                f.BeginInvoke(new Action(f.Close));
-                return true;
+                TestEnv.Click(f.BtnSubmit);
+                f.Close();
             });
+            v.ShowDialog();
             Assert.Equal(new[] { Resources.ChooseRating }, TestEnv.Messages);
             Assert.Equal("", Stored("votes.xml"));
         }
@@ -156,14 +114,14 @@ namespace normeno.Tests
             b.Item = Synaptics;
             var navigated = typeof(WebBrowser).GetMethod("OnNavigated", BindingFlags.NonPublic | BindingFlags.Instance);
             bool openAfterSharePage = false;
-            var result = Run(b.ShowDialog, f =>
+            TestEnv.WhenShown<FrmSimpleBrowser>(f =>
             {
-                var br = ((FrmSimpleBrowser)f).BrMain;
+                var br = f.BrMain;
                 navigated.Invoke(br, new object[] { new WebBrowserNavigatedEventArgs(new Uri(Service.BaseUrl + "pages/share?item=synaptics-touchpad")) });
                 openAfterSharePage = f.Visible;
                 navigated.Invoke(br, new object[] { new WebBrowserNavigatedEventArgs(new Uri(Service.BaseUrl + "pages/share-done")) });
-                return true;
             });
+            var result = b.ShowDialog();
             Assert.True(openAfterSharePage);
             Assert.Equal(DialogResult.OK, result);
         }
@@ -176,13 +134,12 @@ namespace normeno.Tests
             var c = ControllerFactory.New<SharedLocationComments>();
             c.Item = new ScanItem { Id = "vlc", Name = "VLC media player" };
             string[] shown = null;
-            Run(c.ShowDialog, f =>
+            TestEnv.WhenShown<FrmLocationComments>(x =>
             {
-                var x = (FrmLocationComments)f;
                 shown = x.LstComments.Items.Cast<ListViewItem>().Select(i => i.SubItems[0].Text + " " + i.SubItems[1].Text).ToArray();
-                Click(x.BtnOk);
-                return true;
+                TestEnv.Click(x.BtnOk);
             });
+            c.ShowDialog();
             Assert.Equal(new[] { "9 Plays everything" }, shown);
         }
 
@@ -192,18 +149,16 @@ namespace normeno.Tests
         private static string Send<TForm>(Func<DialogResult> show, Func<TForm, Control> fill) where TForm : Form
         {
             string notice = null;
-            Run(show, f =>
+            TestEnv.WhenShown<TForm>(f =>
             {
-                var note = f as FrmNote;
-                if (note == null)
+                TestEnv.WhenShown<FrmNote>(note =>
                 {
-                    Click(fill((TForm)f));
-                    return true;
-                }
-                notice = note.LblText.Text;
-                Click(note.BtnSubmit);
-                return true;
+                    notice = note.LblText.Text;
+                    TestEnv.Click(note.BtnSubmit);
+                });
+                TestEnv.Click(fill(f));
             });
+            show();
             return notice;
         }
 
@@ -245,12 +200,12 @@ namespace normeno.Tests
             TestEnv.Start();
             var r = ControllerFactory.New<SharedRecommend>();
             r.Item = Synaptics;
-            Run(r.ShowDialog, f =>
+            TestEnv.WhenShown<FrmRecommend>(f =>
             {
-                Click(((FrmRecommend)f).BtnSend);
-                f.BeginInvoke(new Action(f.Close));
-                return true;
+                TestEnv.Click(f.BtnSend);
+                f.Close();
             });
+            r.ShowDialog();
             Assert.Equal(new[] { Resources.EnterFriendEmail }, TestEnv.Messages);
             Assert.Equal("", Stored("recommend.xml"));
         }

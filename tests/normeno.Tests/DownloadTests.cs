@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using RSShared;
 using Xunit;
@@ -42,32 +41,14 @@ namespace normeno.Tests
             }).ToList();
         }
 
-        private static void Pump(Func<bool> done)
-        {
-            for (var end = DateTime.Now.AddSeconds(20); !done() && DateTime.Now < end;)
-                Application.DoEvents();
-            Assert.True(done());
-        }
-
-        private static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
         /// <summary>Answers the restore-point dialog with the given choice and button once it shows.</summary>
         private static void AnswerRestoreDialog(int choice, bool create)
         {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            TestEnv.WhenShown<FrmSystemRestore>(form =>
             {
-                var form = Application.OpenForms.OfType<FrmSystemRestore>().FirstOrDefault();
-                if (form == null || !form.Visible)
-                    return;
-                timer.Dispose();
                 form.DrpOptions.SelectedIndex = choice;
-                Click(create ? form.BtnStart : form.BtnClose);
-            };
-            timer.Start();
+                TestEnv.Click(create ? form.BtnStart : form.BtnClose);
+            });
         }
 
         private SharedInstallsScreen Download(List<ScanItem> items, bool stop = false)
@@ -76,16 +57,16 @@ namespace normeno.Tests
             d.Items = items;
             _main.NavigateScr(d);
             if (stop)
-                Click(((ScrDownloads)d.Control).BtnStop);
-            Pump(() => _main.ActiveScr is SharedInstallsScreen);
+                TestEnv.Click(((ScrDownloads)d.Control).BtnStop);
+            TestEnv.Pump(() => _main.ActiveScr is SharedInstallsScreen);
             return (SharedInstallsScreen)_main.ActiveScr;
         }
 
         private void Install(SharedInstallsScreen installs)
         {
             var screen = (ScrInstalls)installs.Control;
-            Click(screen.BtnStopDownloads);
-            Pump(() => screen.LstResults.Items.Cast<ListViewItem>().All(r => r.SubItems[2].Text == RSShared.Properties.Resources.InstallerOpened));
+            TestEnv.Click(screen.BtnStopDownloads);
+            TestEnv.Pump(() => screen.LstResults.Items.Cast<ListViewItem>().All(r => r.SubItems[2].Text == RSShared.Properties.Resources.InstallerOpened));
         }
 
         [Fact]

@@ -23,47 +23,11 @@ namespace normeno.Tests
             return results.Items.Take(2).ToList();
         }
 
-        /// <summary>
-        /// Clicks a control (button, label button or link) as the user would.
-        /// </summary>
-        private static void Click(Control c)
-        {
-            if (c is LinkLabel link)
-                typeof(LinkLabel).GetMethod("OnLinkClicked", Any).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
-            else
-                typeof(Control).GetMethod("OnClick", Any).Invoke(c, new object[] { EventArgs.Empty });
-        }
-
-        /// <summary>
-        /// Acts on the next dialog of type T once it is shown (a modal dialog blocks the test).
-        /// </summary>
-        private static void WhenShown<T>(Action<T> act) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            int ticks = 0;
-            timer.Tick += delegate
-            {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null && ++ticks < 200)
-                    return;
-                timer.Dispose();
-                if (form != null)
-                    act(form);
-                else
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                        f.Close();
-            };
-            timer.Start();
-        }
-
         private static SharedNonpaidDownload ShowNonpaid(List<ScanItem> items, out INonpaidDownload screen)
         {
             var n = ControllerFactory.New<SharedNonpaidDownload>();
             n.Items = items;
-            var host = new Form();
-            host.Controls.Add(n.Control);
-            host.Show();
-            Application.DoEvents();
+            TestEnv.Host(n);
             screen = (INonpaidDownload)n.Control;
             return n;
         }
@@ -83,7 +47,7 @@ namespace normeno.Tests
             TestEnv.Start();
             var items = Scan();
             string counts = null;
-            WhenShown<FrmRegisterScan>(f => { counts = f.LblDrivers.Text + "|" + f.LblSoftware.Text; Click(f.BtnFree); });
+            TestEnv.WhenShown<FrmRegisterScan>(f => { counts = f.LblDrivers.Text + "|" + f.LblSoftware.Text; TestEnv.Click(f.BtnFree); });
             Assert.Equal(DialogResult.Cancel, ShowRegisterWindow());
             Assert.Equal("Drivers: 1 out of date of 4 scanned|Software: 1 out of date of 9 scanned", counts);
 
@@ -91,7 +55,7 @@ namespace normeno.Tests
             Assert.True(screen.PanelSelectVersion.Visible);
             Assert.Equal("3", screen.LblScannedCount.Text);
             Assert.Equal("1", screen.LblCriticalCount.Text);
-            Click(screen.BtnFree);
+            TestEnv.Click(screen.BtnFree);
             Assert.True(screen.PanelResults.Visible && screen.PanelStats.Visible && !screen.PanelSelectVersion.Visible);
             Assert.Equal(new[] { "NVIDIA", "Mozilla" }, screen.LstResults.Items.Cast<ListViewItem>().Select(r => r.SubItems[2].Text));
             Assert.EndsWith("pages/vendor?id=firefox", screen.LstResults.Items[1].ToolTipText);
@@ -102,16 +66,16 @@ namespace normeno.Tests
         public void MemberChoiceLogInIsRefusedAndStaysFree()
         {
             TestEnv.Start();
-            WhenShown<FrmRegisterScan>(f =>
+            TestEnv.WhenShown<FrmRegisterScan>(f =>
             {
-                WhenShown<FrmRegisterLogin>(l =>
+                TestEnv.WhenShown<FrmRegisterLogin>(l =>
                 {
                     l.TxtEmail.Text = "someone@example.com";
                     l.TxtKey.Text = "AAAA-BBBB-CCCC";
-                    Click(l.BtnRegister);
-                    Click(l.BtnClose);
+                    TestEnv.Click(l.BtnRegister);
+                    TestEnv.Click(l.BtnClose);
                 });
-                Click(f.LnkMember);
+                TestEnv.Click(f.LnkMember);
             });
             Assert.Equal(DialogResult.Cancel, ShowRegisterWindow());
             Assert.Contains("not recognized", Assert.Single(TestEnv.Messages));
@@ -123,7 +87,7 @@ namespace normeno.Tests
         public void EmptyEmailIsAskedForWithoutLogIn()
         {
             TestEnv.Start();
-            WhenShown<FrmRegisterLogin>(l => { l.TxtKey.Text = "AAAA-BBBB-CCCC"; Click(l.BtnRegister); Click(l.BtnClose); });
+            TestEnv.WhenShown<FrmRegisterLogin>(l => { l.TxtKey.Text = "AAAA-BBBB-CCCC"; TestEnv.Click(l.BtnRegister); TestEnv.Click(l.BtnClose); });
             Assert.Equal(DialogResult.Cancel, ControllerFactory.New<SharedRegisterLogin>().ShowDialog());
             Assert.Equal(RSShared.Properties.Resources.PleaseEnterEmail, Assert.Single(TestEnv.Messages));
         }
@@ -135,7 +99,7 @@ namespace normeno.Tests
             string opened = Path.GetTempFileName();
             Environment.SetEnvironmentVariable("XDG_OPEN_LOG", opened);
             var n = ShowNonpaid(Scan(), out var screen);
-            Click(screen.BtnPrimium);
+            TestEnv.Click(screen.BtnPrimium);
             Assert.True(screen.PanelLogin.Visible && !screen.PanelResults.Visible);
             for (int i = 0; i < 50 && new FileInfo(opened).Length == 0; i++)
                 System.Threading.Thread.Sleep(100);
@@ -147,7 +111,7 @@ namespace normeno.Tests
         public void ForgotKeyConfirmsReminder()
         {
             TestEnv.Start();
-            WhenShown<FrmEmail>(f => { f.TxtEmail.Text = "someone@example.com"; Click(f.BtnOk); });
+            TestEnv.WhenShown<FrmEmail>(f => { f.TxtEmail.Text = "someone@example.com"; TestEnv.Click(f.BtnOk); });
             Assert.Equal(DialogResult.OK, ControllerFactory.New<SharedForgotPassword>().ShowDialog());
             Assert.Equal("A reminder of your registration key is on its way to someone@example.com.", Assert.Single(TestEnv.Messages));
         }
@@ -157,8 +121,8 @@ namespace normeno.Tests
         {
             TestEnv.Start();
             var n = ShowNonpaid(Scan(), out var screen);
-            WhenShown<FrmEmail>(f => { f.TxtEmail.Text = "someone@example.com"; Click(f.BtnOk); });
-            Click(screen.BtnDownloadResults);
+            TestEnv.WhenShown<FrmEmail>(f => { f.TxtEmail.Text = "someone@example.com"; TestEnv.Click(f.BtnOk); });
+            TestEnv.Click(screen.BtnDownloadResults);
             var sent = File.ReadAllText(TestEnv.Store("emailresults.xml"));
             Assert.Contains("email=\"someone@example.com\"", sent);
             Assert.Equal("<sent email=\"someone@example.com\"><item>NVIDIA GeForce Display Driver 31.0.15.5222 (NVIDIA)</item><item>Mozilla Firefox 128.0.3 (Mozilla)</item></sent>", sent.Trim());
@@ -175,12 +139,14 @@ namespace normeno.Tests
             main.Show();
             main.NavigateScr(ControllerFactory.New<SharedOptionsScreen>());
             Application.DoEvents();
-            Click(((IOptionsScreen)main.ActiveScr.Control).LnkLogOut);
+            TestEnv.Click(((IOptionsScreen)main.ActiveScr.Control).LnkLogOut);
             SharedSettings.Current = null;
             Assert.False(SharedSettings.Current.Authenticated);
             Assert.Equal("", SharedSettings.Current.Email);
             Assert.False(((IHeaderScreen)main.Header.Control).pHome.Visible);
             Assert.IsAssignableFrom<SharedScanningScreen>(main.ActiveScr);
+            // The scan goes on in the background; its end is waited for so it does not write into the next test.
+            TestEnv.Pump(() => !(main.ActiveScr is SharedScanningScreen));
             main.Form.Dispose();
         }
     }

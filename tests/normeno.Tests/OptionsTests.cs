@@ -13,28 +13,6 @@ namespace normeno.Tests
 {
     public class OptionsTests
     {
-        static void Click(Control c)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
-        }
-
-        /// <summary>
-        /// Runs the action on the first form of type T that a modal dialog opens.
-        /// </summary>
-        static void WhenShown<T>(Action<T> act)
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (form == null)
-                    return;
-                timer.Dispose();
-                act(form);
-            };
-            timer.Start();
-        }
-
         static IOptionsScreen OpenOptions(SharedMainForm main)
         {
             main.NavigateScr(ControllerFactory.New<SharedOptionsScreen>());
@@ -66,7 +44,7 @@ namespace normeno.Tests
             o.NudAutoscanMinute.Value = 30;
             o.CbAutoscanAMPM.SelectedIndex = 1;
             o.RdbDNU3.Checked = true;
-            Click(o.BtnApply);
+            TestEnv.Click(o.BtnApply);
 
             SharedSettings.Current = null;
             var s = SharedSettings.Current;
@@ -96,7 +74,7 @@ namespace normeno.Tests
                 .Invoke(o.LabelAutoscan, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
             Assert.True(o.PanelAutoscan.Visible && !o.PanelDownloads.Visible);
             o.NudDays.Value = 3;
-            Click(o.BtnCancel);
+            TestEnv.Click(o.BtnCancel);
             Assert.IsAssignableFrom<SharedStartScreen>(main.ActiveScr);
             SharedSettings.Current = null;
             Assert.Equal(30, SharedSettings.Current.DeleteDownloadsDays);
@@ -110,11 +88,11 @@ namespace normeno.Tests
             const string run = @"Software\Microsoft\Windows\CurrentVersion\Run";
             var o = OpenOptions(main);
             o.CheckBoxLoadOnStartUp.Checked = true;
-            Click(o.BtnApply);
+            TestEnv.Click(o.BtnApply);
             using (var key = Registry.CurrentUser.OpenSubKey(run))
                 Assert.Equal("\"" + Application.ExecutablePath + "\"", key.GetValue(Resources.GalnoTra));
             o.CheckBoxLoadOnStartUp.Checked = false;
-            Click(o.BtnOk);
+            TestEnv.Click(o.BtnOk);
             using (var key = Registry.CurrentUser.OpenSubKey(run))
                 Assert.Null(key.GetValue(Resources.GalnoTra));
             main.Form.Dispose();
@@ -127,8 +105,8 @@ namespace normeno.Tests
             SharedProgram._program.CreateNotifyIcon();
             main.Form.Text = "x";
             SharedProgram.MinimizedMenu.MenuItems[0].Text = "x";
-            WhenShown<IChooseLanguageForm>(f => Click(f.BtnOk));
-            Click(OpenOptions(main).BtnLanguage);
+            TestEnv.WhenShown<IChooseLanguageForm>(f => TestEnv.Click(f.BtnOk));
+            TestEnv.Click(OpenOptions(main).BtnLanguage);
             Assert.Equal("en", SharedSettings.Current.Language);
             Assert.Equal("en", CultureInfo.CurrentUICulture.Name);
             Assert.Equal(Resources.GalnoTra2010, main.Form.Text);
@@ -142,8 +120,8 @@ namespace normeno.Tests
             var main = ShowMain();
             SharedSettings.Current.DownloadFolder = "/tmp/dl";
             SharedSettings.Current.Save();
-            WhenShown<ISharedDiagnosticsForm>(f => { Click(f.BtnStart); Click(f.BtnClose); });
-            Click(OpenOptions(main).BtnDiagnostics);
+            TestEnv.WhenShown<ISharedDiagnosticsForm>(f => { TestEnv.Click(f.BtnStart); TestEnv.Click(f.BtnClose); });
+            TestEnv.Click(OpenOptions(main).BtnDiagnostics);
             var sent = Directory.GetFiles(TestEnv.StoreDir, "diagnostics-*").Single();
             Assert.Contains("DownloadFolder=/tmp/dl", File.ReadAllText(sent));
             Assert.Equal(string.Format(Resources.DiagnosticsSent, Resources.GalnoTra), TestEnv.Messages.Single());

@@ -11,29 +11,6 @@ namespace normeno.Tests
 {
     public class PackTests
     {
-        /// <summary>
-        /// Acts on the dialog of type T as soon as it is shown (modal dialogs block the test).
-        /// </summary>
-        static void When<T>(Action<T> act) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null)
-                    return;
-                timer.Dispose();
-                act(form);
-            };
-            timer.Start();
-        }
-
-        static void Raise(object control, string onEvent, EventArgs e)
-        {
-            control.GetType().GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null)
-                .Invoke(control, new object[] { e });
-        }
-
         static List<ScanItem> ThreeItems()
         {
             return new[] { "Realtek Audio", "Intel Graphics", "7-Zip" }
@@ -59,8 +36,8 @@ namespace normeno.Tests
         {
             SharedMainForm main;
             var screen = Backups(out main);
-            When<FrmCreatePack>(f => { f.TxtName.Text = "Office PC"; f.TxtDescription.Text = "Work machine"; f.BtnCreate.PerformClick(); });
-            Raise(screen.BtnCreatePack, "OnClick", EventArgs.Empty);
+            TestEnv.WhenShown<FrmCreatePack>(f => { f.TxtName.Text = "Office PC"; f.TxtDescription.Text = "Work machine"; f.BtnCreate.PerformClick(); });
+            TestEnv.Click(screen.BtnCreatePack);
 
             var row = screen.LstResults.Items.Cast<ListViewItem>().Single();
             Assert.Equal("Office PC", row.SubItems[1].Text);
@@ -77,8 +54,8 @@ namespace normeno.Tests
             var add = ControllerFactory.New<SharedAddToBackup>();
             add.Items = ThreeItems();
             string said = null;
-            When<FrmAddToPack>(f => f.AddToBackup.PerformClick());
-            When<FrmPackAdded>(f => { said = f.LblMessage.Text + "\n" + f.LblItems.Text; f.BtnOK.PerformClick(); });
+            TestEnv.WhenShown<FrmAddToPack>(f => f.AddToBackup.PerformClick());
+            TestEnv.WhenShown<FrmPackAdded>(f => { said = f.LblMessage.Text + "\n" + f.LblItems.Text; f.BtnOK.PerformClick(); });
             add.ShowDialog();
 
             Assert.Equal(new[] { "Realtek Audio", "Intel Graphics", "7-Zip" }, Pack.List().Single().Items.Select(i => i.Name));
@@ -92,7 +69,8 @@ namespace normeno.Tests
             SharedMainForm main;
             var screen = Backups(out main, "Office PC");
             var name = screen.LstResults.Items[0].SubItems[1].Bounds;
-            Raise(screen.LstResults, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, name.X + 5, name.Y + 5, 0));
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(screen.LstResults, new object[] { new MouseEventArgs(MouseButtons.Left, 1, name.X + 5, name.Y + 5, 0) });
             Application.DoEvents();
 
             var results = Assert.IsAssignableFrom<SharedResultsScreen>(main.ActiveScr);
@@ -106,8 +84,8 @@ namespace normeno.Tests
         {
             SharedMainForm main;
             var screen = Backups(out main);
-            When<FrmCreatePack>(f => { f.TxtName.Text = "  "; f.BtnCreate.PerformClick(); f.BtnCancel.PerformClick(); });
-            Raise(screen.BtnCreatePack, "OnClick", EventArgs.Empty);
+            TestEnv.WhenShown<FrmCreatePack>(f => { f.TxtName.Text = "  "; f.BtnCreate.PerformClick(); f.BtnCancel.PerformClick(); });
+            TestEnv.Click(screen.BtnCreatePack);
 
             Assert.Equal(new[] { Resources.PackNameRequired }, TestEnv.Messages);
             Assert.Empty(screen.LstResults.Items);
@@ -119,8 +97,8 @@ namespace normeno.Tests
         {
             SharedMainForm main;
             var screen = Backups(out main, "Office PC");
-            When<FrmCreatePack>(f => { f.TxtName.Text = "Office PC"; f.BtnCreate.PerformClick(); f.BtnCancel.PerformClick(); });
-            Raise(screen.BtnCreatePack, "OnClick", EventArgs.Empty);
+            TestEnv.WhenShown<FrmCreatePack>(f => { f.TxtName.Text = "Office PC"; f.BtnCreate.PerformClick(); f.BtnCancel.PerformClick(); });
+            TestEnv.Click(screen.BtnCreatePack);
 
             Assert.Equal(new[] { "You already have a pack named \"Office PC\"." }, TestEnv.Messages);
             Assert.Single(screen.LstResults.Items);

@@ -48,23 +48,6 @@ namespace normeno.Tests
             }
         }
 
-        private static void Pump(Func<bool> done)
-        {
-            var end = DateTime.Now.AddSeconds(20);
-            while (!done() && DateTime.Now < end)
-                Application.DoEvents();
-            Assert.True(done());
-        }
-
-        private static T Show<T>(T screen) where T : SharedScreen
-        {
-            var form = new Form();
-            form.Controls.Add(screen.Control);
-            form.Show();
-            Application.DoEvents();
-            return screen;
-        }
-
         [Fact]
         public void ScanOfRegistryShowsCountsOnPostResults()
         {
@@ -72,7 +55,7 @@ namespace normeno.Tests
             WriteInventory();
             var main = ControllerFactory.New<SharedMainForm>();
             main.Show();
-            Pump(() => main.ActiveScr is SharedPostResults);
+            TestEnv.Pump(() => main.ActiveScr is SharedPostResults);
             var post = (IPostResults)main.ActiveScr.Control;
             Assert.Equal(new[] { "5", "2", "1", "1" }, new[] { post.LblScannedCount.Text, post.LblUpToDateCount.Text, post.LblFunctionalCount.Text, post.LblCriticalCount.Text });
             Assert.Equal("1", post.LblTotalDriversCount.Text);
@@ -100,7 +83,7 @@ namespace normeno.Tests
                     new ScanItem { Name = "Drv B", Type = ItemType.Driver, Status = ItemStatus.Critical },
                 }
             }.Save();
-            var screen = (IResultsScreen)Show(ControllerFactory.New<SharedResultsScreen>()).Control;
+            var screen = (IResultsScreen)TestEnv.Host(ControllerFactory.New<SharedResultsScreen>()).Control;
             Func<string> names = () => string.Join(",", screen.LstResults.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
             Assert.Equal("Drv B,Drv A,Soft C,Soft D,Miss E", names());
             screen.CbSort.SelectedIndex = 1;
@@ -117,7 +100,7 @@ namespace normeno.Tests
             TestEnv.Start();
             WriteInventory();
             Scanner.Scan(Inventory.Read());
-            var controller = Show(ControllerFactory.New<SharedResultsScreen>());
+            var controller = TestEnv.Host(ControllerFactory.New<SharedResultsScreen>());
             var screen = (IResultsScreen)controller.Control;
             var row = screen.LstResults.Items.Cast<ListViewItem>().First(i => i.SubItems[1].Text == "7-Zip 23.01");
             var at = row.SubItems[1].Bounds;
@@ -138,7 +121,7 @@ namespace normeno.Tests
             TestEnv.Start();
             WriteInventory();
             Scanner.Scan(Inventory.Read());
-            var screen = (IStartScreen)Show(ControllerFactory.New<SharedStartScreen>()).Control;
+            var screen = (IStartScreen)TestEnv.Host(ControllerFactory.New<SharedStartScreen>()).Control;
             Assert.Equal(SharedSettings.Current.LastScan.ToString("g"), screen.LblLastScan.Text);
             Assert.Equal("2", screen.LblItemsFound.Text);
             Assert.Equal("2", screen.LblUpToDateItemsFound.Text);
@@ -161,7 +144,7 @@ namespace normeno.Tests
 
             SharedProgram.ni.BalloonTipText = "";
             SharedScheduled.Check(DateTime.Today.AddHours(10).AddMinutes(1));
-            Pump(() => SharedProgram.ni.BalloonTipText != "");
+            TestEnv.Pump(() => SharedProgram.ni.BalloonTipText != "");
             Assert.Equal(string.Format(Resources.NumberUpdatesAvailable1, 2), SharedProgram.ni.BalloonTipText);
             Assert.Equal(ToolTipIcon.Warning, SharedProgram.ni.BalloonTipIcon);
         }
@@ -176,7 +159,7 @@ namespace normeno.Tests
             {
                 var main = ControllerFactory.New<SharedMainForm>();
                 main.Show();
-                Pump(() => TestEnv.Messages.Count > 0);
+                TestEnv.Pump(() => TestEnv.Messages.Count > 0);
                 Assert.Equal(string.Format(Resources.IsOffline, Resources.GalnoTra), TestEnv.Messages[0]);
                 Assert.IsAssignableFrom<SharedScanningScreen>(main.ActiveScr);
                 Assert.Equal(TestEnv.Messages[0], ((IScanningScreen)main.ActiveScr.Control).LblStatus.Text);

@@ -21,6 +21,8 @@ namespace normeno.Tests
             TestEnv.Start();
             var main = OpenMain();
             Assert.IsAssignableFrom<SharedScanningScreen>(main.ActiveScr);
+            // The scan goes on in the background; its end is waited for so it does not write into the next test.
+            TestEnv.Pump(() => !(main.ActiveScr is SharedScanningScreen));
             main.Form.Dispose();
         }
 
@@ -42,8 +44,7 @@ namespace normeno.Tests
             var main = OpenMain();
             var header = (Headerpane)((FrmMain)main.Form).NavigatePanel.Control;
             Assert.True(header.pOptions.Visible);
-            header.LblOptions.GetType().GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(header.LblOptions, new object[] { EventArgs.Empty });
+            TestEnv.Click(header.LblOptions);
             Assert.IsAssignableFrom<SharedOptionsScreen>(main.ActiveScr);
             Assert.Contains(main.ActiveScr.Control, main.Form.Controls.Cast<Control>());
             main.Form.Dispose();
