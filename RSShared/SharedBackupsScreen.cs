@@ -120,8 +120,7 @@ namespace RSShared
 
         protected void lnkLogout_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // Membership.LogOut(); -- issue 4's Membership is not merged yet; this line turns on when it is.
-            Navigate(ControllerFactory.New<SharedStartScreen>());
+            LogOut();
         }
 
         protected void DownloadsHeader_Click(object sender, EventArgs e)

@@ -1,8 +1,9 @@
-using System.Windows.Forms;
-
 namespace RSShared
 {
-    public abstract class SharedChangePassword : SharedDialog<Form>
+    /// <summary>
+    /// Registered by the edition; nothing opens it yet.
+    /// </summary>
+    public abstract class SharedChangePassword
     {
     }
 }

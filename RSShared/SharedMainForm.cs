@@ -113,7 +113,7 @@ namespace RSShared
 
         protected void FrmMain_HelpButtonClicked(object sender, EventArgs e)
         {
-            SharedUtils.OpenHelp();
+            ControllerFactory.New<SharedHelp>().Show();
         }
 
         /// <summary>

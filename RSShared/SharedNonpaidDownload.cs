@@ -161,7 +161,7 @@ namespace RSShared
 
         protected void btnHelp_Click(object sender, EventArgs e)
         {
-            SharedUtils.OpenHelp();
+            ControllerFactory.New<SharedHelp>().Show();
         }
 
         protected void lnkForgotKey_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

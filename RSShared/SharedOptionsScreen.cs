@@ -104,9 +104,7 @@ namespace RSShared
 
         protected void btnLogOut_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Membership.LogOut();
-            Membership.CheckRegister();
-            Navigate(ControllerFactory.New<SharedScanningScreen>());
+            LogOut();
         }
 
         protected void btnOK_Click(object sender, EventArgs e)

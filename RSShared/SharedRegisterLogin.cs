@@ -39,7 +39,7 @@ namespace RSShared
 
         protected void btnHelp_Click(object sender, EventArgs e)
         {
-            SharedUtils.OpenHelp();
+            ControllerFactory.New<SharedHelp>().Show();
         }
 
         protected void btnRegister_Click(object sender, EventArgs e)

@@ -23,6 +23,16 @@ namespace RSShared
             var main = ParentController ?? SharedProgram.LastForm;
             main.NavigateScr(screen);
         }
+
+        /// <summary>
+        /// Logs the member out and goes back to the scanning screen, the navigation hidden.
+        /// </summary>
+        protected void LogOut()
+        {
+            Membership.LogOut();
+            Membership.CheckRegister();
+            Navigate(ControllerFactory.New<SharedScanningScreen>());
+        }
     }
 
     public abstract class SharedScreen<TScreen> : SharedScreen where TScreen : class

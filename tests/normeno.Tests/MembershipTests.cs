@@ -32,7 +32,7 @@ namespace normeno.Tests
             return n;
         }
 
-        // The results screen (issue 3) is driven at its ShowRegisterWindow, as Download Selected calls it.
+        // The results screen is driven at its ShowRegisterWindow, as Download Selected calls it.
         private static DialogResult ShowRegisterWindow()
         {
             var results = ControllerFactory.New<SharedResultsScreen>();
