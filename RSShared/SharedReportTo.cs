@@ -18,6 +18,9 @@ namespace RSShared
     /// </summary>
     public abstract class SharedReportTo : SharedDialog<IReportToForm>
     {
+        protected virtual string Action { get { return "report"; } }
+        protected virtual string SentNotice { get { return Resources.ReportSent; } }
+
         protected void ReportToGalnotra_Load(object sender, EventArgs e)
         {
             _form.TxtEmail.Text = SharedSettings.Current.Email;
@@ -25,7 +28,7 @@ namespace RSShared
 
         protected void btnSubmit_Click(object sender, EventArgs e)
         {
-            if (SharedNote.Send(Resources.ReportSent, "report", "email", _form.TxtEmail.Text, "text", _form.TxtReport.Text))
+            if (SharedNote.Send(SentNotice, Action, "email", _form.TxtEmail.Text, "text", _form.TxtReport.Text))
                 Close(DialogResult.OK);
         }
 

@@ -5,11 +5,14 @@ using RSShared.Properties;
 
 namespace normeno
 {
+    /// <summary>
+    /// A text written to GalnoTra with the sender's e-mail; the feedback form is the same form.
+    /// </summary>
     public class FrmReportToGalnotra : FrmSmallBase, IReportToForm
     {
         private Label lblEmail;
         private TextBox txtEmail;
-        private Label lblReport;
+        protected Label lblReport;
         private TextBox txtReport;
         private Button btnSubmit;
         private Button btnClose;
@@ -20,7 +23,7 @@ namespace normeno
             Localize();
         }
 
-        private void Localize()
+        protected virtual void Localize()
         {
             this.labelHeader.Text = Resources.ReportToGalnotra;
             this.lblEmail.Text = Resources.EmailAddress;

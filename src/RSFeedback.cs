@@ -8,8 +8,8 @@ namespace normeno
         {
             var f = new FrmFeedback();
             _form = f;
-            f.Load += Feedback_Load;
-            _form.BtnSend.Click += btnSend_Click;
+            f.Load += ReportToGalnotra_Load;
+            _form.BtnSubmit.Click += btnSubmit_Click;
             _form.BtnClose.Click += btnClose_Click;
         }
     }

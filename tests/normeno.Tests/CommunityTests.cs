@@ -214,7 +214,7 @@ namespace normeno.Tests
         public void FeedbackReachesTheService()
         {
             TestEnv.Start();
-            var notice = Send<FrmFeedback>(ControllerFactory.New<SharedFeedback>().ShowDialog, f => { f.TxtFeedback.Text = "Nice program"; return f.BtnSend; });
+            var notice = Send<FrmFeedback>(ControllerFactory.New<SharedFeedback>().ShowDialog, f => { f.TxtReport.Text = "Nice program"; return f.BtnSubmit; });
             Assert.Equal(Resources.FeedbackSent, notice);
             Assert.Contains("text=\"Nice program\"", Stored("feedback.xml"));
         }
