@@ -72,7 +72,6 @@ namespace normeno
             for (int i = 0; i < 6; i++)
             {
                 var label = new Label();
-                label.BackColor = Color.Transparent;
                 label.Cursor = Cursors.Hand;
                 label.Font = new Font("Segoe UI", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
                 label.ForeColor = Color.White;
@@ -81,7 +80,6 @@ namespace normeno
                 label.TextAlign = ContentAlignment.MiddleCenter;
                 var panel = new Panel();
                 panel.BackColor = Color.Transparent;
-                panel.BackgroundImageLayout = ImageLayout.Center;
                 panel.Cursor = Cursors.Hand;
                 panel.Margin = new Padding(0);
                 panel.Size = new Size(80, 77);
@@ -93,7 +91,6 @@ namespace normeno
             // 
             // Headerpane
             // 
-            this.BackgroundImageLayout = ImageLayout.None;
             this.Controls.Add(this.flowLayoutPanel1);
             this.Controls.Add(this.logo);
             this.Margin = new Padding(0);
