@@ -13,6 +13,8 @@ namespace normeno
             _screen.BtnCreatePack.Click += btnCreatePack_Click;
             _screen.LnkManageAccount.LinkClicked += lnkManageAccount_LinkClicked;
             _screen.LnkLogout.LinkClicked += lnkLogout_LinkClicked;
+            // Mono places a link's drawn and clickable text as if aligned top left: aligned so, it shows whole.
+            _screen.LnkLogout.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             _screen.DownloadsHeader.Click += DownloadsHeader_Click;
 
             // The list is owner drawn, so it shows nothing without these handlers.

@@ -31,6 +31,8 @@ namespace normeno
             _screen = so;
             so.Load += Options_Load;
             _screen.LnkLogOut.LinkClicked += new LinkLabelLinkClickedEventHandler(btnLogOut_LinkClicked);
+            // Mono places a link's drawn and clickable text as if aligned top left: aligned so, it shows whole.
+            _screen.LnkLogOut.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             _screen.BtnOk.Click += btnOK_Click;
             _screen.BtnMemberOk.Click += btnMemberOK_Click;
             _screen.RdbGuest.Click += rdbGuest_Click;

@@ -29,6 +29,8 @@ namespace normeno
             base._screen.LabelMissingPrograms.Click += new EventHandler(this.labelMissingPrograms_Click);
             base._screen.labelItemsSavedInBackup.Click += new EventHandler(this.labelItemsSavedInBackup_Click);
             base._screen.LnkFeedback.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnkFeedback_LinkClicked);
+            // Mono places a link's drawn and clickable text as if aligned top left: aligned so, it shows whole.
+            base._screen.LnkFeedback.TextAlign = System.Drawing.ContentAlignment.TopLeft;
         }
     }
 }
