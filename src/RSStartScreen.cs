@@ -31,6 +31,10 @@ namespace normeno
             base._screen.LnkFeedback.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnkFeedback_LinkClicked);
             // Mono places a link's drawn and clickable text as if aligned top left: aligned so, it shows whole.
             base._screen.LnkFeedback.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            // Mono paints no line that its label cannot hold whole, and the status panel's labels are
+            // a little shorter than their font's line: they are given its height.
+            foreach (Control c in base._screen.LabelStatus.Parent.Controls)
+                c.Height = Math.Max(c.Height, c.Font.Height);
         }
     }
 }

@@ -5,5 +5,5 @@ cd "$(dirname "$0")/.."
 dotnet build
 mkdir -p stubs/srclient/bin
 gcc -shared -fPIC -o stubs/srclient/bin/libsrclient.so stubs/srclient/srclient.c
-export PATH="$PWD/stubs/bin:$PATH" MONO_IOMAP=all LD_LIBRARY_PATH="$PWD/stubs/srclient/bin${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
+export PATH="$PWD/stubs/bin:$PATH" FONTCONFIG_FILE="$PWD/stubs/fonts.conf" MONO_IOMAP=all LD_LIBRARY_PATH="$PWD/stubs/srclient/bin${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
 xvfb-run -a dotnet test --no-build
