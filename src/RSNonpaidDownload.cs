@@ -7,6 +7,9 @@ namespace normeno
         public RSNonpaidDownload()
         {
             _screen = new ScrNonpaidDownload();
+            // Mono paints the transparent titles and labels over the version comparison's image only
+            // with the default (tiled) image layout.
+            _screen.BtnFree.Parent.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Tile;
             _screen.Load += NonpaidDownload_Load;
             _screen.BtnFree.Click += btnFree_Click;
             _screen.BtnPrimium.Click += btnPremium_Click;
