@@ -20,7 +20,8 @@ namespace RSShared
         private IMainForm _mainForm;
 
         /// <summary>
-        /// Setting the form also hooks its closing, so every main form goes to the tray or asks first.
+        /// Setting the form also hooks its closing, so every main form goes to the tray or asks first,
+        /// and applies the member state to its header (the form's own setup leaves it blank).
         /// </summary>
         protected IMainForm _form
         {
@@ -29,6 +30,7 @@ namespace RSShared
             {
                 _mainForm = value;
                 ((Form)value).FormClosing += Main_FormClosing;
+                value.NavigatePanel.CheckRegister();
             }
         }
 
