@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using RSShared;
@@ -48,6 +49,25 @@ namespace normeno.Tests
             Assert.IsAssignableFrom<SharedOptionsScreen>(main.ActiveScr);
             Assert.Contains(main.ActiveScr.Control, main.Form.Controls.Cast<Control>());
             main.Form.Dispose();
+        }
+
+        [Fact]
+        public void SecondStartIsRefusedUnderMono()
+        {
+            Assert.True(SingleInstance.Start());
+            try
+            {
+                // The second start is another process, as Mono's named mutexes stay within one.
+                var second = Process.Start(new ProcessStartInfo("mono", "\"" + typeof(Program).Assembly.Location + "\"") { UseShellExecute = false });
+                bool refused = second.WaitForExit(20000);
+                if (!refused)
+                    second.Kill();
+                Assert.True(refused);
+            }
+            finally
+            {
+                SingleInstance.Stop();
+            }
         }
 
         [Fact]
