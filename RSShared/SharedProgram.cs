@@ -37,6 +37,13 @@ namespace RSShared
             var settings = SharedSettings.Current;
             settings.ApplyLanguage();
 
+            foreach (var arg in Environment.GetCommandLineArgs())
+                if (arg.Equals("/restorepoint", StringComparison.OrdinalIgnoreCase))
+                {
+                    _program.DoRestorePoint();
+                    return;
+                }
+
             if (!SingleInstance.Start())
             {
                 SingleInstance.ShowFirstInstance();
@@ -44,13 +51,6 @@ namespace RSShared
             }
             try
             {
-                foreach (var arg in Environment.GetCommandLineArgs())
-                    if (arg.Equals("/restorepoint", StringComparison.OrdinalIgnoreCase))
-                    {
-                        _program.DoRestorePoint();
-                        return;
-                    }
-
                 if (string.IsNullOrEmpty(settings.Language))
                     _program.ShowChoseLang();
 
