@@ -1,4 +1,4 @@
-// Part of the service stand-in (DESIGN.md section 4): the catalog of drivers and programs.
+// Stands in for the product service's catalog of drivers and programs (read from data/catalog.xml).
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Part of the service stand-in (DESIGN.md section 4): the download files. /files/<file> answers a
+// Stands in for the product service's download files: /files/<file> answers a
 // generated file of the size the catalog gives for the item with that file name.
 using System.Linq;
 using System.Net;

@@ -1,5 +1,5 @@
-// Stand-in for the product's sign-in and membership service (DESIGN.md section 4): log-in and
-// change of e-mail always refuse, forgot key answers that a reminder is on its way, and e-mailed
+// Stand-in for the product's sign-in and membership service: log-in, change of e-mail and
+// forgot key always refuse (the stand-in has no members), and e-mailed
 // results are kept in the store (emailresults.xml) with the list that was sent.
 using System;
 using System.Collections.Specialized;
@@ -22,7 +22,7 @@ namespace GalnoTraServer
 
         public XElement forgotkey(NameValueCollection form)
         {
-            return new XElement("sent", string.Format("A reminder of your registration key is on its way to {0}.", form["email"]));
+            throw new Refused("No membership was found for that e-mail address, so no reminder of a registration key was sent.");
         }
 
         public XElement emailresults(NameValueCollection form)

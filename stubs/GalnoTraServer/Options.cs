@@ -1,4 +1,4 @@
-// Stand-in for the service's diagnostics upload and its update check (DESIGN.md section 4):
+// Stand-in for the service's diagnostics upload and its update check:
 // diagnostics files are kept in the store; the newest version of a build and its files come from
 // data/update.xml, and the files are served as small generated files.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the product's service (DESIGN.md section 4): a small HTTP server that does the
+// Stand-in for the product's service: a small HTTP server that does the
 // service's work from the data files in data/. Start: mono GalnoTraServer.exe <port> [store folder]
 using System;
 using System.Collections.Specialized;
@@ -67,11 +67,6 @@ namespace GalnoTraServer
         {
             _listener.Start();
             new Thread(Listen) { IsBackground = true }.Start();
-        }
-
-        public void Stop()
-        {
-            _listener.Close();
         }
 
         private void Listen()

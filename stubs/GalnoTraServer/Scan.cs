@@ -1,4 +1,4 @@
-// Stand-in for the product's scan service (DESIGN.md section 4): compares the versions of the
+// Stand-in for the product's scan service: compares the versions of the
 // sent inventory with the catalog and answers each item's status, plus the recommended catalog
 // programs the scan did not find.
 using System.Collections.Generic;

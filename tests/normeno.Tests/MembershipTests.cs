@@ -108,12 +108,12 @@ namespace normeno.Tests
         }
 
         [Fact]
-        public void ForgotKeyConfirmsReminder()
+        public void ForgotKeyShowsRefusal()
         {
             TestEnv.Start();
-            TestEnv.WhenShown<FrmEmail>(f => { f.TxtEmail.Text = "someone@example.com"; TestEnv.Click(f.BtnOk); });
-            Assert.Equal(DialogResult.OK, ControllerFactory.New<SharedForgotPassword>().ShowDialog());
-            Assert.Equal("A reminder of your registration key is on its way to someone@example.com.", Assert.Single(TestEnv.Messages));
+            TestEnv.WhenShown<FrmEmail>(f => { f.TxtEmail.Text = "someone@example.com"; TestEnv.Click(f.BtnOk); TestEnv.Click(f.BtnCancel); });
+            Assert.Equal(DialogResult.Cancel, ControllerFactory.New<SharedForgotPassword>().ShowDialog());
+            Assert.Contains("No membership was found", Assert.Single(TestEnv.Messages));
         }
 
         [Fact]
