@@ -55,40 +55,28 @@ namespace RSShared
             return SharedUtils.PageUrl("vendor?id=" + Uri.EscapeDataString(item.Id));
         }
 
-        /// <summary>
-        /// Sizes the three segments of a results bar (up to date, functional, critical) to their
-        /// shares and writes the percentages.
-        /// </summary>
-        public static void ShowBar(TableLayoutPanel bar, Label green, Label orange, Label red, int upToDate, int functional, int critical)
-        {
-            int total = Math.Max(1, upToDate + functional + critical);
-            var counts = new[] { upToDate, functional, critical };
-            var labels = new[] { green, orange, red };
-            for (int i = 0; i < 3; i++)
-            {
-                int percent = counts[i] * 100 / total;
-                bar.ColumnStyles[i] = new ColumnStyle(SizeType.Percent, counts[i] * 100f / total);
-                labels[i].Text = counts[i] == 0 ? "" : percent + "%";
-            }
-        }
-
         protected void NonpaidDownload_Load(object sender, EventArgs e)
         {
-            var all = ScanResults.Load().Items;
-            int upToDate = all.FindAll(i => i.Status == ItemStatus.UpToDate).Count;
-            int functional = all.FindAll(i => i.Status == ItemStatus.Functional).Count;
-            int critical = all.FindAll(i => i.Status == ItemStatus.Critical).Count;
-            _screen.LblScannedCount.Text = all.Count.ToString();
+            // Counted as the post-results screen counts.
+            var results = ScanResults.Load();
+            int upToDate = results.Count(ItemStatus.UpToDate);
+            int functional = results.Count(ItemStatus.Functional), critical = results.Count(ItemStatus.Critical);
+            int known = upToDate + functional + critical;
+            _screen.LblScannedCount.Text = results.Scanned().ToString();
             _screen.LblUpToDateCount.Text = upToDate.ToString();
             _screen.LblFunctionalCount.Text = functional.ToString();
             _screen.LblCriticalCount.Text = critical.ToString();
-            ShowBar(_screen.PanelResultsBar, _screen.LblPercentGreen, _screen.LblPercentOrange, _screen.LblPercentRed, upToDate, functional, critical);
+            _screen.LblPercentGreen.Text = SharedPostResults.Percent(upToDate, known) + "%";
+            _screen.LblPercentOrange.Text = SharedPostResults.Percent(functional, known) + "%";
+            _screen.LblPercentRed.Text = SharedPostResults.Percent(critical, known) + "%";
+            SharedPostResults.SetBar(_screen.PanelResultsBar, upToDate, functional, critical);
             _screen.LblUpdatesTitle.Text = string.Format(Resources.NumberUpdatesAvailable1, Items.Count);
 
             var list = _screen.LstResults;
             list.Columns[1].Text = Resources.Name;
             list.Columns[2].Text = Resources.Vendor;
             list.Activation = ItemActivation.OneClick;
+            list.FullRowSelect = true;
             foreach (var item in Items)
             {
                 var row = new ListViewItem(new[] { "", item.Name + " " + item.LatestVersion, item.Vendor });

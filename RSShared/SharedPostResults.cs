@@ -39,6 +39,8 @@ namespace RSShared
             var results = ScanResults.Load();
             int scanned = results.Scanned(), upToDate = results.Count(ItemStatus.UpToDate);
             int functional = results.Count(ItemStatus.Functional), critical = results.Count(ItemStatus.Critical);
+            // The labels' shares and the bar's widths are both of the items the catalog knows.
+            int known = upToDate + functional + critical;
 
             _screen.LblUpdatesTitle.Text = results.OutOfDate > 0
                 ? string.Format(Properties.Resources.NumberUpdatesAvailable1, results.OutOfDate)
@@ -47,9 +49,9 @@ namespace RSShared
             _screen.LblUpToDateCount.Text = upToDate.ToString();
             _screen.LblFunctionalCount.Text = functional.ToString();
             _screen.LblCriticalCount.Text = critical.ToString();
-            _screen.LblPercentGreen.Text = Percent(upToDate, scanned) + "%";
-            _screen.LblPercentOrange.Text = Percent(functional, scanned) + "%";
-            _screen.LblPercentRed.Text = Percent(critical, scanned) + "%";
+            _screen.LblPercentGreen.Text = Percent(upToDate, known) + "%";
+            _screen.LblPercentOrange.Text = Percent(functional, known) + "%";
+            _screen.LblPercentRed.Text = Percent(critical, known) + "%";
             SetBar(_screen.PanelResultsBar, upToDate, functional, critical);
 
             _screen.LblTotalDriversCount.Text = results.Scanned(ItemType.Driver).ToString();
@@ -62,7 +64,7 @@ namespace RSShared
             int criticalSoftware = results.Count(ItemStatus.Critical, ItemType.Software);
             _screen.LblFunctionalSoftwareCount.Text = functionalSoftware.ToString();
             _screen.LblCriticalSoftwareCount.Text = criticalSoftware.ToString();
-            SetBar(_screen.PanelSoftwareBar, results.Scanned(ItemType.Software) - functionalSoftware - criticalSoftware, functionalSoftware, criticalSoftware);
+            SetBar(_screen.PanelSoftwareBar, results.Count(ItemStatus.UpToDate, ItemType.Software), functionalSoftware, criticalSoftware);
 
             if (_screen.PanelRecommendedBar != null)
             {
@@ -78,7 +80,7 @@ namespace RSShared
             Navigate(ControllerFactory.New<SharedResultsScreen>());
         }
 
-        private static int Percent(int count, int total)
+        internal static int Percent(int count, int total)
         {
             return total == 0 ? 0 : (int)Math.Round(100.0 * count / total);
         }
@@ -86,7 +88,7 @@ namespace RSShared
         /// <summary>
         /// Gives each column of the bar its share of the width (green, orange, red from the left).
         /// </summary>
-        private static void SetBar(TableLayoutPanel bar, params int[] counts)
+        internal static void SetBar(TableLayoutPanel bar, params int[] counts)
         {
             int total = 0;
             foreach (var c in counts)

@@ -60,6 +60,11 @@ namespace normeno.Tests
             Assert.Equal(new[] { "5", "2", "1", "1" }, new[] { post.LblScannedCount.Text, post.LblUpToDateCount.Text, post.LblFunctionalCount.Text, post.LblCriticalCount.Text });
             Assert.Equal("1", post.LblTotalDriversCount.Text);
             Assert.Equal("4", post.LblTotalSoftwareCount.Text);
+            // The shares are of the four known items, in the labels and the bar alike; the unknown
+            // program is not up to date in the software bar.
+            Assert.Equal(new[] { "50%", "25%", "25%" }, new[] { post.LblPercentGreen.Text, post.LblPercentOrange.Text, post.LblPercentRed.Text });
+            Assert.Equal(new[] { 50f, 25f, 25f }, post.PanelResultsBar.ColumnStyles.Cast<ColumnStyle>().Select(c => c.Width));
+            Assert.All(post.PanelSoftwareBar.ColumnStyles.Cast<ColumnStyle>(), c => Assert.Equal(100f / 3, c.Width, 3));
             var results = ScanResults.Load();
             Assert.Equal(ItemStatus.Critical, results.Items.Single(i => i.Name.StartsWith("Mozilla")).Status);
             Assert.Equal(ItemStatus.Unknown, results.Items.Single(i => i.Name == "My Own Tool").Status);
