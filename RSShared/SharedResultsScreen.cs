@@ -89,7 +89,7 @@ namespace RSShared
             list.Items.Clear();
             foreach (var item in shown)
             {
-                var row = new ListViewItem(new[] { "", item.Name, StatusText(item.Status), "", item.Rating.ToString("0.0"), Resources.Details });
+                var row = new ListViewItem(new[] { "", item.Name, StatusText(item.Status), "", item.Rating.ToString("0.0"), string.IsNullOrEmpty(item.Id) ? "" : Resources.Details });
                 row.Tag = item;
                 row.Checked = _checked.Contains(item);
                 list.Items.Add(row);
@@ -207,6 +207,7 @@ namespace RSShared
             SharedSettings.Current.ItemsFound = _results.OutOfDate;
             SharedSettings.Current.Save();
             Count();
+            SetResultsGUI();
             AddItems();
         }
 
@@ -275,7 +276,7 @@ namespace RSShared
                     break;
                 case 3:
                     var info = images.Images["Info.png"];
-                    if (info != null)
+                    if (info != null && !string.IsNullOrEmpty(item.Id))
                         e.Graphics.DrawImage(info, b.X + (b.Width - 16) / 2, b.Y + (b.Height - 16) / 2, 16, 16);
                     break;
                 case 5:
@@ -307,13 +308,14 @@ namespace RSShared
         }
 
         /// <summary>
-        /// The column of the list under a point, or -1 off the items.
+        /// The column of the list under a point, or -1 off the items and on an item without a
+        /// catalog id (it has no details link).
         /// </summary>
         private int ColumnAt(Point p, out ScanItem item)
         {
             var hit = _screen.LstResults.HitTest(p);
             item = hit.Item == null ? null : (ScanItem)hit.Item.Tag;
-            return hit.Item == null || hit.SubItem == null ? -1 : hit.Item.SubItems.IndexOf(hit.SubItem);
+            return hit.Item == null || hit.SubItem == null || string.IsNullOrEmpty(item.Id) ? -1 : hit.Item.SubItems.IndexOf(hit.SubItem);
         }
 
         /// <summary>
@@ -341,8 +343,8 @@ namespace RSShared
                     return;
                 }
                 _screen.miName.Text = item.Name;
-                _screen.miArchive.Visible = item.Status != ItemStatus.Missing;
-                _screen.miHide.Visible = item.Status == ItemStatus.Missing;
+                _screen.miArchive.Visible = PackName == null && item.Status != ItemStatus.Missing;
+                _screen.miHide.Visible = PackName == null && item.Status == ItemStatus.Missing;
                 _screen.MenuItem.Show(_screen.LstResults, e.Location);
             }
         }
@@ -364,10 +366,20 @@ namespace RSShared
         }
 
         /// <summary>
-        /// The name and status columns sort by name or by status within the sort box's groups.
+        /// The name and status columns sort by name or by status within the sort box's groups; the
+        /// check-box column unchecks all items, or checks them all, as its header image shows.
         /// </summary>
         protected void SharedResultsTable_ColumnClick(object sender, ColumnClickEventArgs e)
         {
+            if (e.Column == 0)
+            {
+                var header = _screen.LstResults.Columns[0];
+                bool check = header.ImageKey == "Check_Items_16x16.bmp";
+                foreach (ListViewItem row in _screen.LstResults.Items)
+                    row.Checked = check;
+                header.ImageKey = check ? "UnCheck_Items_32x16.bmp" : "Check_Items_16x16.bmp";
+                return;
+            }
             if (e.Column != 1 && e.Column != 2)
                 return;
             _sortColumn = e.Column;

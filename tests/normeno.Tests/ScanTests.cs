@@ -100,6 +100,37 @@ namespace normeno.Tests
         }
 
         [Fact]
+        public void CheckBoxHeaderUnchecksAndChecksAll()
+        {
+            TestEnv.Start();
+            new ScanResults
+            {
+                Items = new List<ScanItem>
+                {
+                    new ScanItem { Name = "Drv A", Type = ItemType.Driver, Status = ItemStatus.UpToDate },
+                    new ScanItem { Name = "Soft C", Type = ItemType.Software, Status = ItemStatus.Functional },
+                    new ScanItem { Name = "Miss E", Type = ItemType.Software, Status = ItemStatus.Missing },
+                }
+            }.Save();
+            var screen = (IResultsScreen)TestEnv.Host(ControllerFactory.New<SharedResultsScreen>()).Control;
+            var list = screen.LstResults;
+            Action click = () => typeof(ListView).GetMethod("OnColumnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { new ColumnClickEventArgs(0) });
+            Func<string> checkedNames = () => string.Join(",", list.Items.Cast<ListViewItem>().Where(i => i.Checked).Select(i => i.SubItems[1].Text));
+            Assert.Equal("Soft C", checkedNames());
+            Assert.Equal("UnCheck_Items_32x16.bmp", list.Columns[0].ImageKey);
+            click();
+            Assert.Equal("", checkedNames());
+            Assert.Equal("Check_Items_16x16.bmp", list.Columns[0].ImageKey);
+            click();
+            Assert.Equal("Drv A,Soft C,Miss E", checkedNames());
+            Assert.Equal("UnCheck_Items_32x16.bmp", list.Columns[0].ImageKey);
+            screen.ChkDrivers.Checked = false;
+            screen.ChkDrivers.Checked = true;
+            Assert.Equal("Drv A,Soft C,Miss E", checkedNames());
+            list.FindForm().Dispose();
+        }
+
+        [Fact]
         public void ArchivedItemIsLeftOutOfNextScan()
         {
             TestEnv.Start();
