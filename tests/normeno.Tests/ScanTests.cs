@@ -60,6 +60,11 @@ namespace normeno.Tests
             Assert.Equal(new[] { "5", "2", "1", "1" }, new[] { post.LblScannedCount.Text, post.LblUpToDateCount.Text, post.LblFunctionalCount.Text, post.LblCriticalCount.Text });
             Assert.Equal("1", post.LblTotalDriversCount.Text);
             Assert.Equal("4", post.LblTotalSoftwareCount.Text);
+            // The shares are of the four known items, in the labels and the bar alike; the unknown
+            // program is not up to date in the software bar.
+            Assert.Equal(new[] { "50%", "25%", "25%" }, new[] { post.LblPercentGreen.Text, post.LblPercentOrange.Text, post.LblPercentRed.Text });
+            Assert.Equal(new[] { 50f, 25f, 25f }, post.PanelResultsBar.ColumnStyles.Cast<ColumnStyle>().Select(c => c.Width));
+            Assert.All(post.PanelSoftwareBar.ColumnStyles.Cast<ColumnStyle>(), c => Assert.Equal(100f / 3, c.Width, 3));
             var results = ScanResults.Load();
             Assert.Equal(ItemStatus.Critical, results.Items.Single(i => i.Name.StartsWith("Mozilla")).Status);
             Assert.Equal(ItemStatus.Unknown, results.Items.Single(i => i.Name == "My Own Tool").Status);
@@ -92,6 +97,37 @@ namespace normeno.Tests
             screen.ChkRecommended.Checked = false;
             Assert.Equal("Soft C,Soft D", names());
             screen.LstResults.FindForm().Dispose();
+        }
+
+        [Fact]
+        public void CheckBoxHeaderUnchecksAndChecksAll()
+        {
+            TestEnv.Start();
+            new ScanResults
+            {
+                Items = new List<ScanItem>
+                {
+                    new ScanItem { Name = "Drv A", Type = ItemType.Driver, Status = ItemStatus.UpToDate },
+                    new ScanItem { Name = "Soft C", Type = ItemType.Software, Status = ItemStatus.Functional },
+                    new ScanItem { Name = "Miss E", Type = ItemType.Software, Status = ItemStatus.Missing },
+                }
+            }.Save();
+            var screen = (IResultsScreen)TestEnv.Host(ControllerFactory.New<SharedResultsScreen>()).Control;
+            var list = screen.LstResults;
+            Action click = () => typeof(ListView).GetMethod("OnColumnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { new ColumnClickEventArgs(0) });
+            Func<string> checkedNames = () => string.Join(",", list.Items.Cast<ListViewItem>().Where(i => i.Checked).Select(i => i.SubItems[1].Text));
+            Assert.Equal("Soft C", checkedNames());
+            Assert.Equal("UnCheck_Items_32x16.bmp", list.Columns[0].ImageKey);
+            click();
+            Assert.Equal("", checkedNames());
+            Assert.Equal("Check_Items_16x16.bmp", list.Columns[0].ImageKey);
+            click();
+            Assert.Equal("Drv A,Soft C,Miss E", checkedNames());
+            Assert.Equal("UnCheck_Items_32x16.bmp", list.Columns[0].ImageKey);
+            screen.ChkDrivers.Checked = false;
+            screen.ChkDrivers.Checked = true;
+            Assert.Equal("Drv A,Soft C,Miss E", checkedNames());
+            list.FindForm().Dispose();
         }
 
         [Fact]
