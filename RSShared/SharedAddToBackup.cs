@@ -45,9 +45,10 @@ namespace RSShared
                 SharedMessageUtils.Show(Properties.Resources.PackNameRequired, Properties.Resources.AddToPack, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
+            int count;
             try
             {
-                Pack.Add(name, Items);
+                count = Pack.Add(name, Items);
             }
             catch (ServiceException ex)
             {
@@ -58,6 +59,7 @@ namespace RSShared
             var added = ControllerFactory.New<SharedPackAdded>();
             added.PackName = name;
             added.Items = Items;
+            added.Added = count;
             added.ShowDialog();
         }
 

@@ -52,12 +52,13 @@ namespace RSShared
 
         /// <summary>
         /// Adds the items to the named pack; the service makes the pack if the member has none so named.
+        /// Returns the number the service added (items already in the pack are not added again).
         /// </summary>
-        public static void Add(string name, List<ScanItem> items)
+        public static int Add(string name, List<ScanItem> items)
         {
             var xml = new StringWriter();
             ItemsXml.Serialize(xml, items);
-            Service.Call("addtopack", "email", SharedSettings.Current.Email, "name", name, "items", xml.ToString());
+            return XmlConvert.ToInt32(Service.Call("addtopack", "email", SharedSettings.Current.Email, "name", name, "items", xml.ToString()).GetAttribute("added"));
         }
     }
 

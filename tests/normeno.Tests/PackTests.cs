@@ -64,6 +64,23 @@ namespace normeno.Tests
         }
 
         [Fact]
+        public void AddToPackCountsOnlyItemsNotAlreadyInIt()
+        {
+            TestEnv.Start();
+            TestEnv.Member();
+            Pack.Add("Office PC", ThreeItems().Take(1).ToList());
+            var add = ControllerFactory.New<SharedAddToBackup>();
+            add.Items = ThreeItems();
+            string said = null;
+            TestEnv.WhenShown<FrmAddToPack>(f => f.AddToBackup.PerformClick());
+            TestEnv.WhenShown<FrmPackAdded>(f => { said = f.LblMessage.Text; f.BtnOK.PerformClick(); });
+            add.ShowDialog();
+
+            Assert.Equal(3, Pack.List().Single().Items.Count);
+            Assert.Equal("2 item(s) added to the pack \"Office PC\":", said);
+        }
+
+        [Fact]
         public void PackOpensInPackModeWithItsItems()
         {
             SharedMainForm main;
