@@ -49,6 +49,8 @@ namespace RSShared
             try
             {
                 count = Pack.Add(name, Items);
+                SharedSettings.Current.LastBackup = DateTime.Now;
+                SharedSettings.Current.Save();
             }
             catch (ServiceException ex)
             {

@@ -41,6 +41,11 @@ namespace RSShared
         {
             if (error != null)
                 SharedMessageUtils.Show(error.Message, Properties.Resources.CreateBackup, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            else
+            {
+                SharedSettings.Current.LastBackup = DateTime.Now;
+                SharedSettings.Current.Save();
+            }
             Close(error == null ? DialogResult.OK : DialogResult.Cancel);
         }
     }

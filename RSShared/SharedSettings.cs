@@ -99,6 +99,11 @@ namespace RSShared
         public int ItemsFound { get { return GetInt("ItemsFound", 10101); } set { Set("ItemsFound", value); } }
         public bool IsFirstScan { get { return GetBool("IsFirstScan", true); } set { Set("IsFirstScan", value); } }
         public DateTime LastScan { get { return GetDate("LastScan"); } set { Set("LastScan", value); } }
+
+        /// <summary>
+        /// When a pack was last made or added to; DateTime.MinValue until then.
+        /// </summary>
+        public DateTime LastBackup { get { return GetDate("LastBackup"); } set { Set("LastBackup", value); } }
         public bool ShouldTray { get { return GetBool("ShouldTray", true); } set { Set("ShouldTray", value); } }
         public bool ShowVoteSentMessage { get { return GetBool("ShowVoteSentMessage", true); } set { Set("ShowVoteSentMessage", value); } }
         public bool AutoScan { get { return GetBool("AutoScan", false); } set { Set("AutoScan", value); } }

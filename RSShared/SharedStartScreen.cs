@@ -59,6 +59,8 @@ namespace RSShared
                 _screen.PbStatus.BackgroundImage = settings.ItemsFound == 0 ? _screen.ImgStatusGreen
                     : critical ? _screen.ImgStatusRed : _screen.ImgStatusYellow;
             }
+            if (settings.LastBackup != DateTime.MinValue)
+                _screen.LblLastBackup.Text = settings.LastBackup.ToString("g");
             _screen.LblInstallItems.Text = (Directory.Exists(settings.DownloadFolder) ? Directory.GetFiles(settings.DownloadFolder).Length : 0).ToString();
             _screen.LblLicense.Text = settings.Authenticated ? Resources.LicenseActive : Resources.LicenseFree;
         }
