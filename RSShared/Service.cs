@@ -58,17 +58,20 @@ namespace RSShared
 
         /// <summary>
         /// Downloads a file to path, reporting the bytes done and the total; stops when cancel
-        /// returns true, leaving no partial file. Returns false when cancelled.
+        /// returns true, leaving no partial file. Returns false when cancelled. A connection that
+        /// breaks mid-file leaves no partial file either.
         /// </summary>
         public static bool Download(string url, string path, Action<long, long> progress, Func<bool> cancel)
         {
             var request = WebRequest.Create(new Uri(new Uri(BaseUrl), url));
+            bool begun = false;
             try
             {
                 using (var response = request.GetResponse())
                 using (var input = response.GetResponseStream())
                 using (var output = File.Create(path))
                 {
+                    begun = true;
                     var buffer = new byte[8192];
                     long done = 0, total = response.ContentLength;
                     int n;
@@ -85,10 +88,15 @@ namespace RSShared
                         if (progress != null)
                             progress(done, total);
                     }
+                    // Mono ends the stream without an error when the connection closes early.
+                    if (total > 0 && done < total)
+                        throw new WebException("The connection closed before the whole file came.", WebExceptionStatus.ConnectionClosed);
                 }
             }
             catch (WebException ex)
             {
+                if (begun)
+                    File.Delete(path);
                 throw new ServiceOfflineException(ex);
             }
             return true;

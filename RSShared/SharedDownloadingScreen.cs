@@ -26,6 +26,7 @@ namespace RSShared
         public List<ScanItem> Items { get; set; } = new List<ScanItem>();
 
         private volatile bool _stop;
+        private volatile string _offline;
         private readonly List<ScanItem> _downloaded = new List<ScanItem>();
 
         protected void ScrDownloads_Load(object sender, EventArgs e)
@@ -64,9 +65,10 @@ namespace RSShared
                         _downloaded.Add(item);
                     SetStatus(row, done ? Resources.Downloaded : Resources.Stopped, -1);
                 }
-                catch (ServiceException)
+                catch (ServiceException ex)
                 {
                     SetStatus(row, Resources.Failed, -1);
+                    _offline = ex.Message;
                 }
             }
             DownloadList.Ui(Control, Finished);
@@ -83,6 +85,14 @@ namespace RSShared
 
         private void Finished()
         {
+            // The service could not be reached: told as the scan tells it, and with nothing
+            // downloaded there is nothing to install.
+            if (_offline != null)
+            {
+                SharedMessageUtils.Show(_offline, ClientName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                if (_downloaded.Count == 0)
+                    return;
+            }
             if (_downloaded.Count > 0 && SharedSettings.Current.ShowVoteReminder)
             {
                 var v = ControllerFactory.New<SharedVoteReminder>();
