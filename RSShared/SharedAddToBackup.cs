@@ -45,9 +45,12 @@ namespace RSShared
                 SharedMessageUtils.Show(Properties.Resources.PackNameRequired, Properties.Resources.AddToPack, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
+            int count;
             try
             {
-                Pack.Add(name, Items);
+                count = Pack.Add(name, Items);
+                SharedSettings.Current.LastBackup = DateTime.Now;
+                SharedSettings.Current.Save();
             }
             catch (ServiceException ex)
             {
@@ -58,6 +61,7 @@ namespace RSShared
             var added = ControllerFactory.New<SharedPackAdded>();
             added.PackName = name;
             added.Items = Items;
+            added.Added = count;
             added.ShowDialog();
         }
 
