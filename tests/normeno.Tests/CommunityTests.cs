@@ -52,15 +52,20 @@ namespace normeno.Tests
         {
             TestEnv.Start();
             TestEnv.Member();
+            new ScanResults { Items = { new ScanItem { Id = Synaptics.Id, Name = Synaptics.Name, Version = Synaptics.Version, Type = ItemType.Driver, Status = ItemStatus.Functional } } }.Save();
             var main = ControllerFactory.New<SharedMainForm>();
             SharedProgram.LastForm = main;
             main.Show();
-            var d = ControllerFactory.New<SharedDetails>();
-            d.Item = Synaptics;
+            var results = ControllerFactory.New<SharedResultsScreen>();
+            main.NavigateScr(results);
+            var list = ((IResultsScreen)results.Control).LstResults;
+            var at = list.Items[0].SubItems[5].Bounds;
             TestEnv.WhenShown<FrmItemDetails>(f => TestEnv.Click(f.BtnDownload));
-            var result = d.ShowDialog();
-            Assert.Equal(DialogResult.OK, result);
-            Assert.Same(Synaptics, ((SharedDownloadingScreen)main.ActiveScr).Items.Single());
+            typeof(SharedResultsScreen).GetMethod("SharedResultsTable_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(results, new object[] { list, new MouseEventArgs(MouseButtons.Left, 1, at.X + 5, at.Y + 5, 0) });
+            Assert.False(list.IsDisposed);
+            TestEnv.Pump(() => main.ActiveScr is SharedDownloadingScreen);
+            Assert.Equal(Synaptics.Id, ((SharedDownloadingScreen)main.ActiveScr).Items.Single().Id);
             main.Form.Dispose();
         }
 
