@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.Drawing;
 using System.Xml;
 using RSShared.Properties;
@@ -213,7 +212,7 @@ namespace RSShared
         {
             var hit = _form.LstCompetitors.HitTest(e.Location);
             if (hit.Item != null)
-                Process.Start(Url((string)hit.Item.Tag));
+                SharedUtils.Open(Url((string)hit.Item.Tag));
         }
 
         /// <summary>
@@ -227,7 +226,7 @@ namespace RSShared
         protected void lblVendorWebsite_Click(object sender, EventArgs e)
         {
             if (!string.IsNullOrEmpty(_site))
-                Process.Start(Url(_site));
+                SharedUtils.Open(Url(_site));
         }
 
         protected void lnkMoreInfo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
