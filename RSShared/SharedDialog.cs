@@ -16,12 +16,14 @@ namespace RSShared
 
         public DialogResult ShowDialog()
         {
-            return Form.ShowDialog();
+            using (Form)
+                return Form.ShowDialog();
         }
 
         public DialogResult ShowDialog(IWin32Window owner)
         {
-            return Form.ShowDialog(owner);
+            using (Form)
+                return Form.ShowDialog(owner);
         }
 
         protected void Close(DialogResult result)

@@ -45,6 +45,7 @@ namespace normeno.Tests
             Assert.Equal("Google Chrome", shown.LstCompetitors.Items[0].Text);
             Assert.Equal("8.6", shown.LblCurrentRating.Text);
             Assert.True(noPacks && vendorTab);
+            Assert.True(shown.IsDisposed);
         }
 
         [Fact]
