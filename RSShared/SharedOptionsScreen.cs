@@ -282,7 +282,7 @@ namespace RSShared
         private void Save()
         {
             var settings = SharedSettings.Current;
-            settings.DownloadFolder = _screen.TxtDownloadDirectory.Text;
+            settings.DownloadFolder = _screen.TxtDownloadDirectory.Text.Trim().Length == 0 ? SharedSettings.DefaultDownloadFolder : _screen.TxtDownloadDirectory.Text;
             settings.DeleteDownloads = _screen.RdbDeleteDownloads.Checked;
             settings.DeleteDownloadsDays = (int)_screen.NudDays.Value;
             settings.ShouldTray = _screen.ChkTray.Checked;
