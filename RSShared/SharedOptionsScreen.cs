@@ -260,12 +260,16 @@ namespace RSShared
         private int _downloadNewUpdates;
 
         /// <summary>
-        /// Shows one section's panel and its header image.
+        /// Shows one section's panel and its header image; Upgrade stands in place of the
+        /// Apply/OK/Cancel row on the membership section of a free user.
         /// </summary>
         private void ShowPanel(Panel panel, Bitmap header)
         {
             foreach (var p in new[] { _screen.PanelMembership, _screen.PanelDownloads, _screen.PanelAdditional, _screen.PanelAutoscan })
                 p.Visible = p == panel;
+            bool upgrade = panel == _screen.PanelMembership && !SharedSettings.Current.Authenticated;
+            _screen.BtnUpgrade.Visible = upgrade;
+            _screen.BtnApply.Visible = _screen.BtnOk.Visible = _screen.BtnCancel.Visible = !upgrade;
             _screen.OptionsHeader.BackgroundImage = header;
         }
 

@@ -60,6 +60,17 @@ namespace normeno.Tests
             Assert.Equal(9, o.NudAutoscanHour.Value);
             Assert.Equal("PM", o.CbAutoscanAMPM.Text);
             Assert.True(o.RdbDNU3.Checked && o.NudAutoscanHour.Enabled);
+            Assert.True(o.BtnOk.Visible && !o.BtnUpgrade.Visible);
+            o.NudDays.Value = 5;
+            TestEnv.Click(o.BtnOk);
+            Assert.IsAssignableFrom<SharedStartScreen>(main.ActiveScr);
+            Assert.Equal(5, SharedSettings.Current.DeleteDownloadsDays);
+
+            SharedSettings.Current.Authenticated = false;
+            o = OpenOptions(main);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(o.LabelMembership, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+            Assert.True(o.BtnUpgrade.Visible && !o.BtnOk.Visible && !o.BtnApply.Visible && !o.BtnCancel.Visible);
             main.Form.Dispose();
         }
 
