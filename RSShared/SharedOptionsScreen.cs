@@ -165,7 +165,8 @@ namespace RSShared
 
         protected void btnConfigureRestorePoints_Click(object sender, EventArgs e)
         {
-            ControllerFactory.New<SharedSystemRestore>().ShowDialog();
+            if (ControllerFactory.New<SharedSystemRestore>().ShowDialog() == DialogResult.OK && !RestorePointManager.CreateRestorePoint())
+                SharedMessageUtils.Show(Properties.Resources.SystemRestorePointCouldNotBeCreated, Properties.Resources.SystemRestore, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         protected void btnCancel_click(object sender, EventArgs e)
