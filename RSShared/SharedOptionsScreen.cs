@@ -61,7 +61,7 @@ namespace RSShared
 
     public abstract class SharedOptionsScreen : SharedScreen<IOptionsScreen>
     {
-        public virtual void Localize()
+        public override void Localize()
         {
         }
 
