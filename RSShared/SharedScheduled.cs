@@ -70,10 +70,18 @@ namespace RSShared
             }
             else if (results.OutOfDate > 0)
             {
-                ni.BalloonTipIcon = ToolTipIcon.Warning;
+                // A member's updates are downloaded unless the option is notify only (2).
+                bool download = SharedSettings.Current.Authenticated && SharedSettings.Current.DownloadNewUpdates != 2;
+                ni.BalloonTipIcon = download ? ToolTipIcon.Info : ToolTipIcon.Warning;
                 ni.BalloonTipTitle = AutoScanCompleteMessage;
                 ni.BalloonTipText = string.Format(NumberUpdatesAvailable1Message, results.OutOfDate)
-                    + (SharedSettings.Current.Authenticated ? " " + DownloadUpdatesAutomaticallyMessage : "");
+                    + (download ? " " + DownloadUpdatesAutomaticallyMessage : "");
+                if (download)
+                {
+                    var d = ControllerFactory.New<SharedDownloadingScreen>();
+                    d.Items = results.Items.FindAll(i => i.Status == ItemStatus.Functional || i.Status == ItemStatus.Critical);
+                    SharedProgram.LastForm.NavigateScr(d);
+                }
             }
             else
             {

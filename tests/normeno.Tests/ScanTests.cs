@@ -150,6 +150,38 @@ namespace normeno.Tests
         }
 
         [Fact]
+        public void AutoscanDownloadsAMembersUpdatesUnlessNotifyOnly()
+        {
+            TestEnv.Start();
+            TestEnv.Member();
+            WriteInventory();
+            SharedProgram._program.CreateNotifyIcon();
+            SharedProgram._program.ShowMainForm();
+            var folder = Path.Combine(Path.GetTempPath(), "galnotra-autoscan-" + Guid.NewGuid().ToString("N"));
+            var settings = SharedSettings.Current;
+            settings.AutoScan = true;
+            settings.AutoScanTime = DateTime.Today.AddHours(10);
+            settings.DownloadFolder = folder;
+            settings.DisplayMessages = settings.ShowVoteReminder = false;
+            settings.DownloadNewUpdates = 2;
+            SharedProgram.ni.BalloonTipText = "";
+            SharedScheduled.Check(DateTime.Today.AddHours(10).AddMinutes(1));
+            TestEnv.Pump(() => SharedProgram.ni.BalloonTipText != "");
+            Assert.Equal(string.Format(Resources.NumberUpdatesAvailable1, 2), SharedProgram.ni.BalloonTipText);
+            Assert.IsAssignableFrom<SharedStartScreen>(SharedProgram.LastForm.ActiveScr);
+            Assert.False(Directory.Exists(folder));
+
+            settings.DownloadNewUpdates = 0;
+            SharedProgram.ni.BalloonTipText = "";
+            SharedScheduled.Check(DateTime.Today.AddDays(1).AddHours(10).AddMinutes(1));
+            TestEnv.Pump(() => SharedProgram.LastForm.ActiveScr is SharedInstallsScreen);
+            Assert.Equal(string.Format(Resources.NumberUpdatesAvailable1, 2) + " " + string.Format(Resources.WillDownloadTheseUpdatesAutomatically, Resources.GalnoTra),
+                SharedProgram.ni.BalloonTipText);
+            Assert.Equal(2, Directory.GetFiles(folder).Length);
+            SharedProgram.LastForm.Form.Dispose();
+        }
+
+        [Fact]
         public void UnreachableServiceIsToldOnScanningScreen()
         {
             TestEnv.Start();
