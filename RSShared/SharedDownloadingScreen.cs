@@ -83,6 +83,14 @@ namespace RSShared
 
         private void Finished()
         {
+            if (_downloaded.Count > 0 && SharedSettings.Current.DisplayMessages && SharedProgram.ni != null)
+            {
+                SharedProgram.ni.BalloonTipIcon = ToolTipIcon.Info;
+                SharedProgram.ni.BalloonTipTitle = Resources.DownloadsReady;
+                SharedProgram.ni.BalloonTipText = string.Join(Environment.NewLine, _downloaded.ConvertAll(i => i.Name));
+                SharedProgram.ni.Visible = true;
+                SharedProgram.ni.ShowBalloonTip(5000);
+            }
             if (_downloaded.Count > 0 && SharedSettings.Current.ShowVoteReminder)
             {
                 var v = ControllerFactory.New<SharedVoteReminder>();
