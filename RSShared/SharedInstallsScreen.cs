@@ -52,7 +52,7 @@ namespace RSShared
                     rows.Add(row);
             if (rows.Count == 0)
                 return;
-            if (SharedSystemRestore.ShouldAsk && ControllerFactory.New<SharedSystemRestore>().ShowDialog(Control.FindForm()) == DialogResult.OK
+            if (SharedSettings.Current.RestoreReminder && SharedSystemRestore.ShouldAsk && ControllerFactory.New<SharedSystemRestore>().ShowDialog(Control.FindForm()) == DialogResult.OK
                 && !CreateRestorePoint())
                 SharedMessageUtils.Show(Resources.SystemRestorePointCouldNotBeCreated, Resources.SystemRestore, MessageBoxButtons.OK, MessageBoxIcon.Error);
             _screen.BtnStopDownloads.Visible = false;

@@ -116,6 +116,17 @@ namespace normeno.Tests
         }
 
         [Fact]
+        public void ReminderOffInstallsWithoutAsking()
+        {
+            Start(restorePointMode: 0);
+            SharedSettings.Current.RestoreReminder = false;
+            Install(Download(Items("intel-chipset")));
+            Assert.Empty(File.ReadAllLines(_restorePoints));
+            Assert.Single(File.ReadAllLines(_opened));
+            _main.Form.Dispose();
+        }
+
+        [Fact]
         public void NotThisSessionIsSavedAndStopsAsking()
         {
             Start(restorePointMode: 0);
