@@ -61,7 +61,7 @@ namespace RSShared
 
     public abstract class SharedOptionsScreen : SharedScreen<IOptionsScreen>
     {
-        public virtual void Localize()
+        public override void Localize()
         {
         }
 
@@ -165,7 +165,8 @@ namespace RSShared
 
         protected void btnConfigureRestorePoints_Click(object sender, EventArgs e)
         {
-            ControllerFactory.New<SharedSystemRestore>().ShowDialog();
+            if (ControllerFactory.New<SharedSystemRestore>().ShowDialog() == DialogResult.OK && !RestorePointManager.CreateRestorePoint())
+                SharedMessageUtils.Show(Properties.Resources.SystemRestorePointCouldNotBeCreated, Properties.Resources.SystemRestore, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         protected void btnCancel_click(object sender, EventArgs e)
@@ -260,12 +261,16 @@ namespace RSShared
         private int _downloadNewUpdates;
 
         /// <summary>
-        /// Shows one section's panel and its header image.
+        /// Shows one section's panel and its header image; Upgrade stands in place of the
+        /// Apply/OK/Cancel row on the membership section of a free user.
         /// </summary>
         private void ShowPanel(Panel panel, Bitmap header)
         {
             foreach (var p in new[] { _screen.PanelMembership, _screen.PanelDownloads, _screen.PanelAdditional, _screen.PanelAutoscan })
                 p.Visible = p == panel;
+            bool upgrade = panel == _screen.PanelMembership && !SharedSettings.Current.Authenticated;
+            _screen.BtnUpgrade.Visible = upgrade;
+            _screen.BtnApply.Visible = _screen.BtnOk.Visible = _screen.BtnCancel.Visible = !upgrade;
             _screen.OptionsHeader.BackgroundImage = header;
         }
 
