@@ -178,6 +178,8 @@ namespace normeno
             _form.BtnStart.Click += BtnStart_Click;
             _form.BtnClose.Click += BtnClose_Click;
             _form.LnkKnowledgeBase.LinkClicked += LnkKnowledgeBase_LinkClicked;
+            // Mono places a link's drawn and clickable text as if aligned top left: aligned so, it shows whole.
+            _form.LnkKnowledgeBase.TextAlign = System.Drawing.ContentAlignment.TopLeft;
         }
     }
 }

@@ -64,6 +64,7 @@ namespace normeno
             _screen.ChkShowHide.CheckedChanged += ChkShowHide_CheckedChanged;
 
             _screen.LnkKnowledgeBase.LinkClicked += LnkKnowledgeBase_LinkClicked;
+            _screen.LnkKnowledgeBase.TextAlign = System.Drawing.ContentAlignment.TopLeft; // as the log-out link
             screen = so;
         }
 
