@@ -14,14 +14,14 @@ namespace normeno.Tests
         private readonly string _opened = Path.GetTempFileName(), _restorePoints = Path.GetTempFileName();
         private SharedMainForm _main;
 
-        /// <summary>A member with the download folder of the test and no vote reminder.</summary>
+        /// <summary>A member with the download folder of the test, no vote reminder and no completion balloon.</summary>
         private void Start(int restorePointMode = 0)
         {
             TestEnv.Start();
             TestEnv.Member();
             var settings = SharedSettings.Current;
             settings.DownloadFolder = _folder;
-            settings.ShowVoteReminder = false;
+            settings.ShowVoteReminder = settings.DisplayMessages = false;
             settings.RestorePointMode = restorePointMode;
             settings.Save();
             File.WriteAllText(_opened, "");

@@ -179,6 +179,9 @@ namespace normeno.Tests
                 SharedProgram.ni.BalloonTipText);
             Assert.Equal(2, Directory.GetFiles(folder).Length);
             SharedProgram.LastForm.Form.Dispose();
+            // The next test gets a tray icon of its own, not this one with its balloons shown.
+            SharedProgram.ni.Dispose();
+            SharedProgram.ni = null;
         }
 
         [Fact]
