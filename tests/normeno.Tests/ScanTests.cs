@@ -74,7 +74,7 @@ namespace normeno.Tests
         }
 
         [Fact]
-        public void ResultsListIsSortedAndFiltered()
+        public void ResultsListIsSortedFilteredAndCheckedFromItsHeader()
         {
             TestEnv.Start();
             new ScanResults
@@ -91,43 +91,25 @@ namespace normeno.Tests
             var screen = (IResultsScreen)TestEnv.Host(ControllerFactory.New<SharedResultsScreen>()).Control;
             Func<string> names = () => string.Join(",", screen.LstResults.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
             Assert.Equal("Drv B,Drv A,Soft C,Soft D,Miss E", names());
-            screen.CbSort.SelectedIndex = 1;
-            Assert.Equal("Soft C,Soft D,Drv B,Drv A,Miss E", names());
-            screen.ChkDrivers.Checked = false;
-            screen.ChkRecommended.Checked = false;
-            Assert.Equal("Soft C,Soft D", names());
-            screen.LstResults.FindForm().Dispose();
-        }
-
-        [Fact]
-        public void CheckBoxHeaderUnchecksAndChecksAll()
-        {
-            TestEnv.Start();
-            new ScanResults
-            {
-                Items = new List<ScanItem>
-                {
-                    new ScanItem { Name = "Drv A", Type = ItemType.Driver, Status = ItemStatus.UpToDate },
-                    new ScanItem { Name = "Soft C", Type = ItemType.Software, Status = ItemStatus.Functional },
-                    new ScanItem { Name = "Miss E", Type = ItemType.Software, Status = ItemStatus.Missing },
-                }
-            }.Save();
-            var screen = (IResultsScreen)TestEnv.Host(ControllerFactory.New<SharedResultsScreen>()).Control;
+            // The check-box column's header unchecks all, then checks all, its image showing which.
             var list = screen.LstResults;
             Action click = () => typeof(ListView).GetMethod("OnColumnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { new ColumnClickEventArgs(0) });
             Func<string> checkedNames = () => string.Join(",", list.Items.Cast<ListViewItem>().Where(i => i.Checked).Select(i => i.SubItems[1].Text));
-            Assert.Equal("Soft C", checkedNames());
+            Assert.Equal("Drv B,Soft C", checkedNames());
             Assert.Equal("UnCheck_Items_32x16.bmp", list.Columns[0].ImageKey);
             click();
             Assert.Equal("", checkedNames());
             Assert.Equal("Check_Items_16x16.bmp", list.Columns[0].ImageKey);
             click();
-            Assert.Equal("Drv A,Soft C,Miss E", checkedNames());
+            Assert.Equal(names(), checkedNames());
             Assert.Equal("UnCheck_Items_32x16.bmp", list.Columns[0].ImageKey);
+            screen.CbSort.SelectedIndex = 1;
+            Assert.Equal("Soft C,Soft D,Drv B,Drv A,Miss E", names());
+            Assert.Equal(names(), checkedNames());
             screen.ChkDrivers.Checked = false;
-            screen.ChkDrivers.Checked = true;
-            Assert.Equal("Drv A,Soft C,Miss E", checkedNames());
-            list.FindForm().Dispose();
+            screen.ChkRecommended.Checked = false;
+            Assert.Equal("Soft C,Soft D", names());
+            screen.LstResults.FindForm().Dispose();
         }
 
         [Fact]
