@@ -217,8 +217,9 @@ namespace RSShared
         public static void ClickLink(ListView list, Point point, int linkColumn)
         {
             var row = At(list, point, linkColumn);
+            // A download from the details navigates away, disposing this list, so the dialog waits until the list has done with the click.
             if (row != null)
-                ShowDetails((ScanItem)row.Tag);
+                list.BeginInvoke((Action)(() => ShowDetails((ScanItem)row.Tag)));
         }
 
         public static void HoverLink(ListView list, Point point, params int[] columns)
