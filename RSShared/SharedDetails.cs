@@ -71,6 +71,11 @@ namespace RSShared
     {
         public ScanItem Item { get; set; }
 
+        /// <summary>
+        /// The results screen's register dialog with the scan's counts, shown for a free user's download; true once the user is a member.
+        /// </summary>
+        public Func<bool> ShowRegisterForm { get; set; }
+
         private XmlElement _details;
         private string _site;
 
@@ -245,12 +250,8 @@ namespace RSShared
         /// </summary>
         protected void btnDownload_Click(object sender, EventArgs e)
         {
-            if (!SharedSettings.Current.Authenticated)
-            {
-                if (ControllerFactory.New<SharedRegisterScan>().ShowDialog(Form) == DialogResult.Retry)
-                    ControllerFactory.New<SharedRegisterLogin>().ShowDialog(Form);
+            if (!SharedSettings.Current.Authenticated && !ShowRegisterForm())
                 return;
-            }
             var d = ControllerFactory.New<SharedDownloadingScreen>();
             d.Items = new List<ScanItem> { Item };
             Close(DialogResult.OK);

@@ -331,6 +331,7 @@ namespace RSShared
             {
                 var d = ControllerFactory.New<SharedDetails>();
                 d.Item = item;
+                d.ShowRegisterForm = ShowRegisterForm;
                 // A download from the details navigates away, disposing this list, so the dialog waits until the list has done with the click.
                 _screen.LstResults.BeginInvoke((Action)(() => d.ShowDialog()));
             }
