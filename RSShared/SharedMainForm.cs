@@ -73,6 +73,8 @@ namespace RSShared
 
         public void Activate()
         {
+            // Without a window manager (Mono under X) activating does not raise the window, so it is brought to the front too.
+            Form.BringToFront();
             Form.Activate();
         }
 
@@ -130,6 +132,8 @@ namespace RSShared
             {
                 Form.Hide();
                 SharedProgram.ni.Visible = true;
+                // The balloon of the last download or autoscan gives way to the one of working in the background.
+                SharedProgram._program.LocalizeNotify();
                 SharedProgram.ni.ShowBalloonTip(3000);
             }
             else if (SharedProgram._program.ShowShutdownMessage() == DialogResult.Yes)

@@ -213,12 +213,14 @@ namespace normeno
             // null.
             if (SharedSettings.Current.ItemsFound != 0 && SharedSettings.Current.ItemsFound != 10101)
             {
+                SharedProgram.ni.BalloonTipIcon = ToolTipIcon.Warning;
                 SharedProgram.ni.BalloonTipText = Resources.WorkingBackgroundScan;
                 SharedProgram.ni.BalloonTipTitle = Resources.CriticalDriverUpdates;
                 SharedProgram.ni.Text = Resources.CriticalDriverUpdates;
             }
             else
             {
+                SharedProgram.ni.BalloonTipIcon = ToolTipIcon.Info;
                 SharedProgram.ni.BalloonTipText = string.Format(Resources.WorkingBackground, Resources.GalnoTra);
                 SharedProgram.ni.BalloonTipTitle = Resources.GalnoTra2010;
                 SharedProgram.ni.Text = Resources.GalnoTra2010;
