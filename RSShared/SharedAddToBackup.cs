@@ -45,10 +45,10 @@ namespace RSShared
                 SharedMessageUtils.Show(Properties.Resources.PackNameRequired, Properties.Resources.AddToPack, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            int count;
+            List<ScanItem> added;
             try
             {
-                count = Pack.Add(name, Items);
+                added = Pack.Add(name, Items);
                 SharedSettings.Current.LastBackup = DateTime.Now;
                 SharedSettings.Current.Save();
             }
@@ -58,11 +58,10 @@ namespace RSShared
                 return;
             }
             Close(DialogResult.OK);
-            var added = ControllerFactory.New<SharedPackAdded>();
-            added.PackName = name;
-            added.Items = Items;
-            added.Added = count;
-            added.ShowDialog();
+            var notice = ControllerFactory.New<SharedPackAdded>();
+            notice.PackName = name;
+            notice.Items = added;
+            notice.ShowDialog();
         }
 
         protected void ManagePack_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -52,13 +52,16 @@ namespace RSShared
 
         /// <summary>
         /// Adds the items to the named pack; the service makes the pack if the member has none so named.
-        /// Returns the number the service added (items already in the pack are not added again).
+        /// Returns the items the service added (items already in the pack are not added again).
         /// </summary>
-        public static int Add(string name, List<ScanItem> items)
+        public static List<ScanItem> Add(string name, List<ScanItem> items)
         {
             var xml = new StringWriter();
             ItemsXml.Serialize(xml, items);
-            return XmlConvert.ToInt32(Service.Call("addtopack", "email", SharedSettings.Current.Email, "name", name, "items", xml.ToString()).GetAttribute("added"));
+            var ids = new List<string>();
+            foreach (XmlElement id in Service.Call("addtopack", "email", SharedSettings.Current.Email, "name", name, "items", xml.ToString()).SelectNodes("Id"))
+                ids.Add(id.InnerText);
+            return items.FindAll(i => ids.Contains(i.Id));
         }
     }
 

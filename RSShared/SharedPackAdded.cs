@@ -18,16 +18,15 @@ namespace RSShared
     public abstract class SharedPackAdded : SharedDialog<IPackAddedForm>
     {
         public string PackName { get; set; }
-        public List<ScanItem> Items { get; set; }
 
         /// <summary>
-        /// The number of Items the service added (those already in the pack are not).
+        /// The items the service added (those already in the pack are not).
         /// </summary>
-        public int Added { get; set; }
+        public List<ScanItem> Items { get; set; }
 
         protected void PackAdded_Load(object sender, EventArgs e)
         {
-            _form.LblMessage.Text = string.Format(Properties.Resources.PackAdded, Added, PackName);
+            _form.LblMessage.Text = string.Format(Properties.Resources.PackAdded, Items.Count, PackName);
             var names = new List<string>();
             foreach (var item in Items)
                 names.Add(item.Name);

@@ -68,13 +68,13 @@ namespace GalnoTraServer
             return new XElement("ok");
         }
 
-        /// <summary>Adds the items not yet in the pack (by Id); a pack not yet there is made.</summary>
+        /// <summary>Adds the items not yet in the pack (by Id), and answers their Ids; a pack not yet there is made.</summary>
         public XElement addtopack(NameValueCollection form)
         {
             var name = (form["name"] ?? "").Trim();
             if (name.Length == 0)
                 throw new Refused("A pack needs a name.");
-            int added = 0;
+            var answer = new XElement("ok");
             lock (Lock)
             {
                 XElement all;
@@ -85,11 +85,11 @@ namespace GalnoTraServer
                     if (list.Elements("ScanItem").Any(i => (string)i.Element("Id") == (string)item.Element("Id")))
                         continue;
                     list.Add(item);
-                    added++;
+                    answer.Add(item.Element("Id"));
                 }
                 SavePacks(all);
             }
-            return new XElement("ok", new XAttribute("added", added));
+            return answer;
         }
     }
 }

@@ -73,11 +73,11 @@ namespace normeno.Tests
             add.Items = ThreeItems();
             string said = null;
             TestEnv.WhenShown<FrmAddToPack>(f => f.AddToBackup.PerformClick());
-            TestEnv.WhenShown<FrmPackAdded>(f => { said = f.LblMessage.Text; f.BtnOK.PerformClick(); });
+            TestEnv.WhenShown<FrmPackAdded>(f => { said = f.LblMessage.Text + "\n" + f.LblItems.Text; f.BtnOK.PerformClick(); });
             add.ShowDialog();
 
             Assert.Equal(3, Pack.List().Single().Items.Count);
-            Assert.Equal("2 item(s) added to the pack \"Office PC\":", said);
+            Assert.Equal("2 item(s) added to the pack \"Office PC\":\nIntel Graphics" + Environment.NewLine + "7-Zip", said);
         }
 
         [Fact]
