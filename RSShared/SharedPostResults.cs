@@ -57,7 +57,7 @@ namespace RSShared
             _screen.LblTotalDriversCount.Text = results.Scanned(ItemType.Driver).ToString();
             int criticalDrivers = results.Count(ItemStatus.Critical, ItemType.Driver);
             _screen.LblCriticalDriversCount.Text = criticalDrivers.ToString();
-            SetBar(_screen.PanelDriversBar, results.Scanned(ItemType.Driver) - criticalDrivers, criticalDrivers);
+            SetBar(_screen.PanelDriversBar, results.Count(ItemStatus.UpToDate, ItemType.Driver) + results.Count(ItemStatus.Functional, ItemType.Driver), criticalDrivers);
 
             _screen.LblTotalSoftwareCount.Text = results.Scanned(ItemType.Software).ToString();
             int functionalSoftware = results.Count(ItemStatus.Functional, ItemType.Software);

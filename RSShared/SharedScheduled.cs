@@ -14,6 +14,7 @@ namespace RSShared
         protected static SharedScheduled _current;
         private static Timer _timer;
         private static bool _running;
+        private static DateTime _lastDue;
 
         protected abstract string OfflineMessage { get; }
         protected abstract string CannotConnectToInternetOfflineMessage { get; }
@@ -39,15 +40,17 @@ namespace RSShared
         }
 
         /// <summary>
-        /// Starts the autoscan when it is on, its time of day has come and no scan ran since.
+        /// Starts the autoscan when it is on, its time of day has come and no scan ran since: once
+        /// for each time it falls due, also when that scan fails.
         /// </summary>
         public static void Check(DateTime now)
         {
             var settings = SharedSettings.Current;
             var due = now.Date + settings.AutoScanTime.TimeOfDay;
-            if (!settings.AutoScan || now < due || settings.LastScan >= due || _running)
+            if (!settings.AutoScan || now < due || settings.LastScan >= due || _lastDue == due || _running)
                 return;
             _running = true;
+            _lastDue = due;
             var worker = new BackgroundWorker();
             worker.DoWork += (s, e) => e.Result = Scanner.Scan(Inventory.Read());
             worker.RunWorkerCompleted += (s, e) =>

@@ -54,8 +54,8 @@ namespace RSShared
                 _screen.LblUpToDateItemsFound.Text = results.Count(ItemStatus.UpToDate).ToString();
                 _screen.LblMissingPrograms.Text = results.Count(ItemStatus.Missing).ToString();
                 bool critical = results.Count(ItemStatus.Critical) > 0;
-                _screen.LabelStatus.Text = settings.ItemsFound == 0 ? Resources.YourPCIsUpToDate
-                    : string.Format(Resources.NumberUpdatesAvailable1, settings.ItemsFound);
+                _screen.LabelStatus.Text = settings.ItemsFound == 0 ? Resources.StatusUpToDate
+                    : critical ? Resources.StatusCritical : Resources.StatusFunctional;
                 _screen.PbStatus.BackgroundImage = settings.ItemsFound == 0 ? _screen.ImgStatusGreen
                     : critical ? _screen.ImgStatusRed : _screen.ImgStatusYellow;
             }

@@ -53,23 +53,31 @@ namespace normeno.Tests
         {
             TestEnv.Start();
             WriteInventory();
+            // Two more drivers: a critical one and one unknown to the catalog.
+            foreach (var driver in new[] { new[] { "0001", "Intel(R) Chipset Device", "10.1.1.1" }, new[] { "0002", "Acme Sensor", "1.0" } })
+                using (var key = Registry.LocalMachine.CreateSubKey(Inventory.ClassKey + @"\{4d36e97d-e325-11ce-bfc1-08002be10318}\" + driver[0]))
+                {
+                    key.SetValue("DriverDesc", driver[1]);
+                    key.SetValue("DriverVersion", driver[2]);
+                }
             var main = ControllerFactory.New<SharedMainForm>();
             main.Show();
             TestEnv.Pump(() => main.ActiveScr is SharedPostResults);
             var post = (IPostResults)main.ActiveScr.Control;
-            Assert.Equal(new[] { "5", "2", "1", "1" }, new[] { post.LblScannedCount.Text, post.LblUpToDateCount.Text, post.LblFunctionalCount.Text, post.LblCriticalCount.Text });
-            Assert.Equal("1", post.LblTotalDriversCount.Text);
+            Assert.Equal(new[] { "7", "2", "1", "2" }, new[] { post.LblScannedCount.Text, post.LblUpToDateCount.Text, post.LblFunctionalCount.Text, post.LblCriticalCount.Text });
+            Assert.Equal("3", post.LblTotalDriversCount.Text);
             Assert.Equal("4", post.LblTotalSoftwareCount.Text);
-            // The shares are of the four known items, in the labels and the bar alike; the unknown
-            // program is not up to date in the software bar.
-            Assert.Equal(new[] { "50%", "25%", "25%" }, new[] { post.LblPercentGreen.Text, post.LblPercentOrange.Text, post.LblPercentRed.Text });
-            Assert.Equal(new[] { 50f, 25f, 25f }, post.PanelResultsBar.ColumnStyles.Cast<ColumnStyle>().Select(c => c.Width));
+            // The shares are of the five known items, in the labels and the bars alike; the unknown
+            // program and driver are not up to date in the software and drivers bars.
+            Assert.Equal(new[] { "40%", "20%", "40%" }, new[] { post.LblPercentGreen.Text, post.LblPercentOrange.Text, post.LblPercentRed.Text });
+            Assert.Equal(new[] { 40f, 20f, 40f }, post.PanelResultsBar.ColumnStyles.Cast<ColumnStyle>().Select(c => c.Width));
             Assert.All(post.PanelSoftwareBar.ColumnStyles.Cast<ColumnStyle>(), c => Assert.Equal(100f / 3, c.Width, 3));
+            Assert.Equal(new[] { 50f, 50f }, post.PanelDriversBar.ColumnStyles.Cast<ColumnStyle>().Select(c => c.Width));
             var results = ScanResults.Load();
             Assert.Equal(ItemStatus.Critical, results.Items.Single(i => i.Name.StartsWith("Mozilla")).Status);
             Assert.Equal(ItemStatus.Unknown, results.Items.Single(i => i.Name == "My Own Tool").Status);
             Assert.Equal(new[] { "LibreOffice", "Notepad++" }, results.Items.Where(i => i.Status == ItemStatus.Missing).Select(i => i.Name));
-            Assert.Equal(2, SharedSettings.Current.ItemsFound);
+            Assert.Equal(3, SharedSettings.Current.ItemsFound);
             main.Form.Dispose();
         }
 
@@ -144,7 +152,7 @@ namespace normeno.Tests
             Assert.Equal("2", screen.LblItemsFound.Text);
             Assert.Equal("2", screen.LblUpToDateItemsFound.Text);
             Assert.Equal("2", screen.LblMissingPrograms.Text);
-            Assert.Equal(string.Format(Resources.NumberUpdatesAvailable1, 2), screen.LabelStatus.Text);
+            Assert.Equal(Resources.StatusCritical, screen.LabelStatus.Text);
             screen.LblLicense.FindForm().Dispose();
         }
 
@@ -165,6 +173,26 @@ namespace normeno.Tests
             TestEnv.Pump(() => SharedProgram.ni.BalloonTipText != "");
             Assert.Equal(string.Format(Resources.NumberUpdatesAvailable1, 2), SharedProgram.ni.BalloonTipText);
             Assert.Equal(ToolTipIcon.Warning, SharedProgram.ni.BalloonTipIcon);
+
+            // An unreachable service is told once for the time that fell due, not at each check after it.
+            var url = Service.BaseUrl;
+            Service.BaseUrl = "http://localhost:1/";
+            try
+            {
+                SharedProgram.ni.BalloonTipText = "";
+                SharedScheduled.Check(DateTime.Today.AddDays(2).AddHours(10).AddMinutes(1));
+                TestEnv.Pump(() => SharedProgram.ni.BalloonTipText != "");
+                Assert.Equal(ToolTipIcon.Error, SharedProgram.ni.BalloonTipIcon);
+                SharedProgram.ni.BalloonTipText = "";
+                SharedScheduled.Check(DateTime.Today.AddDays(2).AddHours(10).AddMinutes(2));
+                for (var end = DateTime.Now.AddSeconds(1); DateTime.Now < end;)
+                    Application.DoEvents();
+                Assert.Equal("", SharedProgram.ni.BalloonTipText);
+            }
+            finally
+            {
+                Service.BaseUrl = url;
+            }
         }
 
         [Fact]
