@@ -75,8 +75,8 @@ namespace normeno
                 label.Cursor = Cursors.Hand;
                 label.Font = new Font("Segoe UI", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
                 label.ForeColor = Color.White;
-                label.Location = new Point(0, 56);
-                label.Size = new Size(80, 18);
+                label.Location = new Point(0, 47);
+                label.Size = new Size(80, 28);
                 label.TextAlign = ContentAlignment.MiddleCenter;
                 var panel = new Panel();
                 panel.BackColor = Color.Transparent;

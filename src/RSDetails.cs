@@ -26,8 +26,9 @@ namespace normeno
             _form.LstCompetitors.MouseClick += lstCompetitors_MouseClick;
             _form.LblVendorWebsite.Click += lblVendorWebsite_Click;
             _form.LnkMoreInfo.LinkClicked += lnkMoreInfo_LinkClicked;
-            // Mono places a link's drawn and clickable text as if aligned top left: aligned so, it shows whole.
+            // Mono places a link's drawn and clickable text as if aligned top left and clips it by its padding: aligned so and unpadded, it shows whole.
             _form.LnkMoreInfo.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            _form.LnkMoreInfo.Padding = Padding.Empty;
             _form.LnkMoreLinks.LinkClicked += lnkMoreLinks_LinkClicked;
             _form.BtnDownload.Click += btnDownload_Click;
             _form.BtnReportDownload.Click += btnReportBadDownload_Click;
