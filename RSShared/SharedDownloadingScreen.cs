@@ -217,9 +217,8 @@ namespace RSShared
         public static void ClickLink(ListView list, Point point, int linkColumn)
         {
             var row = At(list, point, linkColumn);
-            // A download from the details navigates away, disposing this list, so the dialog waits until the list has done with the click.
             if (row != null)
-                list.BeginInvoke((Action)(() => ShowDetails((ScanItem)row.Tag)));
+                ShowDetails(list, (ScanItem)row.Tag);
         }
 
         public static void HoverLink(ListView list, Point point, params int[] columns)
@@ -233,11 +232,16 @@ namespace RSShared
             list.Cursor = Cursors.Default;
         }
 
-        public static void ShowDetails(ScanItem item)
+        /// <summary>
+        /// Opens an item's details once the list has done with the click that asked for them: a
+        /// download from the details navigates away, disposing the list.
+        /// </summary>
+        public static void ShowDetails(Control list, ScanItem item, Func<bool> showRegisterForm = null)
         {
             var d = ControllerFactory.New<SharedDetails>();
             d.Item = item;
-            d.ShowDialog();
+            d.ShowRegisterForm = showRegisterForm;
+            list.BeginInvoke((Action)(() => d.ShowDialog()));
         }
     }
 }

@@ -52,7 +52,7 @@ namespace RSShared
         protected void miDetails_Click(object sender, EventArgs e)
         {
             foreach (var item in Selected())
-                DownloadList.ShowDetails(item);
+                DownloadList.ShowDetails(_screen.LstDownloads, item);
         }
 
         protected void miInstall_Click(object sender, EventArgs e)

@@ -328,13 +328,7 @@ namespace RSShared
             if (item == null)
                 return;
             if (e.Button == MouseButtons.Left && (column == 3 || column == 5))
-            {
-                var d = ControllerFactory.New<SharedDetails>();
-                d.Item = item;
-                d.ShowRegisterForm = ShowRegisterForm;
-                // A download from the details navigates away, disposing this list, so the dialog waits until the list has done with the click.
-                _screen.LstResults.BeginInvoke((Action)(() => d.ShowDialog()));
-            }
+                DownloadList.ShowDetails(_screen.LstResults, item, ShowRegisterForm);
             else if (e.Button == MouseButtons.Right)
             {
                 _menuItem = item;
