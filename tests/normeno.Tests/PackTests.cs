@@ -45,18 +45,25 @@ namespace normeno.Tests
             main.Form.Dispose();
         }
 
-        [Fact]
-        public void AddToPackAddsItemsToChosenPackAndSaysSo()
+        /// <summary>Adds the three items through the add-to-pack dialog to the pack it offers first; returns what the notice said.</summary>
+        static string AddThreeItemsToChosenPack()
         {
-            TestEnv.Start();
-            TestEnv.Member();
-            Pack.Create("Office PC", "");
             var add = ControllerFactory.New<SharedAddToBackup>();
             add.Items = ThreeItems();
             string said = null;
             TestEnv.WhenShown<FrmAddToPack>(f => f.AddToBackup.PerformClick());
             TestEnv.WhenShown<FrmPackAdded>(f => { said = f.LblMessage.Text + "\n" + f.LblItems.Text; f.BtnOK.PerformClick(); });
             add.ShowDialog();
+            return said;
+        }
+
+        [Fact]
+        public void AddToPackAddsItemsToChosenPackAndSaysSo()
+        {
+            TestEnv.Start();
+            TestEnv.Member();
+            Pack.Create("Office PC", "");
+            var said = AddThreeItemsToChosenPack();
 
             Assert.Equal(new[] { "Realtek Audio", "Intel Graphics", "7-Zip" }, Pack.List().Single().Items.Select(i => i.Name));
             Assert.Contains("3 item(s) added to the pack \"Office PC\"", said);
@@ -69,12 +76,7 @@ namespace normeno.Tests
             TestEnv.Start();
             TestEnv.Member();
             Pack.Add("Office PC", ThreeItems().Take(1).ToList());
-            var add = ControllerFactory.New<SharedAddToBackup>();
-            add.Items = ThreeItems();
-            string said = null;
-            TestEnv.WhenShown<FrmAddToPack>(f => f.AddToBackup.PerformClick());
-            TestEnv.WhenShown<FrmPackAdded>(f => { said = f.LblMessage.Text + "\n" + f.LblItems.Text; f.BtnOK.PerformClick(); });
-            add.ShowDialog();
+            var said = AddThreeItemsToChosenPack();
 
             Assert.Equal(3, Pack.List().Single().Items.Count);
             Assert.Equal("2 item(s) added to the pack \"Office PC\":\nIntel Graphics" + Environment.NewLine + "7-Zip", said);
