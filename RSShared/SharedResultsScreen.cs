@@ -172,7 +172,7 @@ namespace RSShared
         /// </summary>
         protected void btnDownloadAll_Click(object sender, EventArgs e)
         {
-            var items = _items.FindAll(_checked.Contains);
+            var items = _items.FindAll(i => _checked.Contains(i) && i.Status != ItemStatus.Unknown);
             if (items.Count == 0)
                 return;
             if (SharedSettings.Current.Authenticated || ShowRegisterWindow() == DialogResult.OK)
