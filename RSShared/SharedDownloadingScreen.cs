@@ -70,6 +70,11 @@ namespace RSShared
                     SetStatus(row, Resources.Failed, -1);
                     _offline = ex.Message;
                 }
+                catch (IOException)
+                {
+                    // The file cannot be written, as while an earlier download of it still runs.
+                    SetStatus(row, Resources.Failed, -1);
+                }
             }
             DownloadList.Ui(Control, Finished);
         }

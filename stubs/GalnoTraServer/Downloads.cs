@@ -1,5 +1,7 @@
 // Stands in for the product service's download files: /files/<file> answers a
 // generated file of the size the catalog gives for the item with that file name.
+using System;
+using System.IO;
 using System.Linq;
 using System.Net;
 
@@ -24,9 +26,17 @@ namespace GalnoTraServer
             var buffer = new byte[8192];
             for (int i = 0; i < buffer.Length; i++)
                 buffer[i] = (byte)(i * 31);
-            for (long sent = 0; sent < size; sent += buffer.Length)
-                response.OutputStream.Write(buffer, 0, (int)System.Math.Min(buffer.Length, size - sent));
-            response.Close();
+            try
+            {
+                for (long sent = 0; sent < size; sent += buffer.Length)
+                    response.OutputStream.Write(buffer, 0, (int)Math.Min(buffer.Length, size - sent));
+                response.Close();
+            }
+            catch (Exception ex) when (ex is IOException || ex is HttpListenerException)
+            {
+                // The program stopped the download, or could not write the file, and closed the connection.
+                response.Abort();
+            }
         }
     }
 }
