@@ -73,9 +73,16 @@ namespace RSShared
 
         public void Activate()
         {
-            // Without a window manager (Mono under X) activating does not raise the window, so it is brought to the front too.
+            // Without a window manager (Mono under X) activating does not raise the window, so it is brought to the front too,
+            // and an open dialog over it after it.
             Form.BringToFront();
             Form.Activate();
+            foreach (Form f in Application.OpenForms)
+                if (f.Modal)
+                {
+                    f.BringToFront();
+                    f.Activate();
+                }
         }
 
         public virtual void Localize()
