@@ -61,7 +61,7 @@ namespace RSShared
             var ids = new List<string>();
             foreach (XmlElement id in Service.Call("addtopack", "email", SharedSettings.Current.Email, "name", name, "items", xml.ToString()).SelectNodes("Id"))
                 ids.Add(id.InnerText);
-            return items.FindAll(i => ids.Contains(i.Id));
+            return ids.ConvertAll(id => items.Find(i => i.Id == id));
         }
     }
 

@@ -45,11 +45,11 @@ namespace normeno.Tests
             main.Form.Dispose();
         }
 
-        /// <summary>Adds the three items through the add-to-pack dialog to the pack it offers first; returns what the notice said.</summary>
-        static string AddThreeItemsToChosenPack()
+        /// <summary>Adds the three items, and any more given, through the add-to-pack dialog to the pack it offers first; returns what the notice said.</summary>
+        static string AddThreeItemsToChosenPack(params ScanItem[] more)
         {
             var add = ControllerFactory.New<SharedAddToBackup>();
-            add.Items = ThreeItems();
+            add.Items = ThreeItems().Concat(more).ToList();
             string said = null;
             TestEnv.WhenShown<FrmAddToPack>(f => f.AddToBackup.PerformClick());
             TestEnv.WhenShown<FrmPackAdded>(f => { said = f.LblMessage.Text + "\n" + f.LblItems.Text; f.BtnOK.PerformClick(); });
@@ -76,7 +76,8 @@ namespace normeno.Tests
             TestEnv.Start();
             TestEnv.Member();
             Pack.Add("Office PC", ThreeItems().Take(1).ToList());
-            var said = AddThreeItemsToChosenPack();
+            // A second 7-Zip of the same catalog id is not kept, nor counted.
+            var said = AddThreeItemsToChosenPack(new ScanItem { Id = "i2", Name = "7-Zip", Version = "0.9", Status = ItemStatus.Critical });
 
             Assert.Equal(3, Pack.List().Single().Items.Count);
             Assert.Equal("2 item(s) added to the pack \"Office PC\":\nIntel Graphics" + Environment.NewLine + "7-Zip", said);
