@@ -58,10 +58,10 @@ namespace RSShared
         {
             var xml = new StringWriter();
             ItemsXml.Serialize(xml, items);
-            var ids = new List<string>();
+            var added = new List<ScanItem>();
             foreach (XmlElement id in Service.Call("addtopack", "email", SharedSettings.Current.Email, "name", name, "items", xml.ToString()).SelectNodes("Id"))
-                ids.Add(id.InnerText);
-            return ids.ConvertAll(id => items.Find(i => i.Id == id));
+                added.Add(items.Find(i => i.Id == id.InnerText));
+            return added;
         }
     }
 
