@@ -99,7 +99,7 @@ namespace normeno
             }
             else
             {
-                mf = ControllerFactory.New<SharedMainForm>();
+                mf = SharedProgram.LastForm = ControllerFactory.New<SharedMainForm>();
                 mf.Visible = true;
                 mf.Activate();
                 mf.WindowState = FormWindowState.Normal;

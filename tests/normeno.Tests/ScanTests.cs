@@ -174,6 +174,16 @@ namespace normeno.Tests
             Assert.Equal(string.Format(Resources.NumberUpdatesAvailable1, 2), SharedProgram.ni.BalloonTipText);
             Assert.Equal(ToolTipIcon.Warning, SharedProgram.ni.BalloonTipIcon);
 
+            // Clicked with no main window yet, the balloon opens one, which a second click brings back.
+            SharedProgram.LastForm = null;
+            var click = typeof(SharedProgram).GetMethod("ni_BalloonTipClicked", BindingFlags.NonPublic | BindingFlags.Instance);
+            click.Invoke(SharedProgram._program, new object[] { null, EventArgs.Empty });
+            click.Invoke(SharedProgram._program, new object[] { null, EventArgs.Empty });
+            var main = Assert.Single(Application.OpenForms.OfType<FrmMain>());
+            Assert.Same(main, SharedProgram.LastForm.Form);
+            TestEnv.Pump(() => !(SharedProgram.LastForm.ActiveScr is SharedScanningScreen));
+            main.Dispose();
+
             // An unreachable service is told once for the time that fell due, not at each check after it.
             var url = Service.BaseUrl;
             Service.BaseUrl = "http://localhost:1/";
