@@ -359,11 +359,11 @@ namespace normeno
     {
       Font font = this.chkRecommended.Font;
       // The 17 px offset clears the check glyph.
-      Rectangle layoutRectangle1 = new Rectangle(e.ClipRectangle.X + 17, e.ClipRectangle.Y, e.ClipRectangle.Width, e.ClipRectangle.Height);
+      Rectangle layoutRectangle1 = new Rectangle(this.chkRecommended.ClientRectangle.X + 17, this.chkRecommended.ClientRectangle.Y, this.chkRecommended.ClientRectangle.Width, this.chkRecommended.ClientRectangle.Height);
       // The remainder starts 3 px left of where the measured capital ends, since the capital
       // starts at +17 and this at +14. For example, a capital measuring 10 px puts the rest at X +
       // 24.
-      Rectangle layoutRectangle2 = new Rectangle(e.ClipRectangle.X + 14 + (int) e.Graphics.MeasureString(this.chkRecommended.Text.Substring(0, 1).ToUpper(), font).Width, e.ClipRectangle.Y, e.ClipRectangle.Width, e.ClipRectangle.Height);
+      Rectangle layoutRectangle2 = new Rectangle(this.chkRecommended.ClientRectangle.X + 14 + (int) e.Graphics.MeasureString(this.chkRecommended.Text.Substring(0, 1).ToUpper(), font).Width, this.chkRecommended.ClientRectangle.Y, this.chkRecommended.ClientRectangle.Width, this.chkRecommended.ClientRectangle.Height);
       e.Graphics.DrawString(this.chkRecommended.Text.Substring(0, 1).ToUpper(), font, (Brush) Brushes.DodgerBlue, (RectangleF) layoutRectangle1);
       e.Graphics.DrawString(this.chkRecommended.Text.Substring(1, this.chkRecommended.Text.Length - 1), font, (Brush) Brushes.Black, (RectangleF) layoutRectangle2);
     }
@@ -375,8 +375,8 @@ namespace normeno
     private void chkSoftware_Paint(object sender, PaintEventArgs e)
     {
       Font font = this.chkSoftware.Font;
-      Rectangle layoutRectangle1 = new Rectangle(e.ClipRectangle.X + 17, e.ClipRectangle.Y, e.ClipRectangle.Width, e.ClipRectangle.Height);
-      Rectangle layoutRectangle2 = new Rectangle(e.ClipRectangle.X + 14 + (int) e.Graphics.MeasureString(this.chkSoftware.Text.Substring(0, 1).ToUpper(), font).Width, e.ClipRectangle.Y, e.ClipRectangle.Width, e.ClipRectangle.Height);
+      Rectangle layoutRectangle1 = new Rectangle(this.chkSoftware.ClientRectangle.X + 17, this.chkSoftware.ClientRectangle.Y, this.chkSoftware.ClientRectangle.Width, this.chkSoftware.ClientRectangle.Height);
+      Rectangle layoutRectangle2 = new Rectangle(this.chkSoftware.ClientRectangle.X + 14 + (int) e.Graphics.MeasureString(this.chkSoftware.Text.Substring(0, 1).ToUpper(), font).Width, this.chkSoftware.ClientRectangle.Y, this.chkSoftware.ClientRectangle.Width, this.chkSoftware.ClientRectangle.Height);
       e.Graphics.DrawString(this.chkSoftware.Text.Substring(0, 1).ToUpper(), font, (Brush) Brushes.DodgerBlue, (RectangleF) layoutRectangle1);
       e.Graphics.DrawString(this.chkSoftware.Text.Substring(1, this.chkSoftware.Text.Length - 1), font, (Brush) Brushes.Black, (RectangleF) layoutRectangle2);
     }
@@ -388,8 +388,8 @@ namespace normeno
     private void chkDrivers_Paint(object sender, PaintEventArgs e)
     {
       Font font = this.chkDrivers.Font;
-      Rectangle layoutRectangle1 = new Rectangle(e.ClipRectangle.X + 17, e.ClipRectangle.Y, e.ClipRectangle.Width, e.ClipRectangle.Height);
-      Rectangle layoutRectangle2 = new Rectangle(e.ClipRectangle.X + 14 + (int) e.Graphics.MeasureString(this.chkDrivers.Text.Substring(0, 1).ToUpper(), font).Width, e.ClipRectangle.Y, e.ClipRectangle.Width, e.ClipRectangle.Height);
+      Rectangle layoutRectangle1 = new Rectangle(this.chkDrivers.ClientRectangle.X + 17, this.chkDrivers.ClientRectangle.Y, this.chkDrivers.ClientRectangle.Width, this.chkDrivers.ClientRectangle.Height);
+      Rectangle layoutRectangle2 = new Rectangle(this.chkDrivers.ClientRectangle.X + 14 + (int) e.Graphics.MeasureString(this.chkDrivers.Text.Substring(0, 1).ToUpper(), font).Width, this.chkDrivers.ClientRectangle.Y, this.chkDrivers.ClientRectangle.Width, this.chkDrivers.ClientRectangle.Height);
       e.Graphics.DrawString(this.chkDrivers.Text.Substring(0, 1).ToUpper(), font, (Brush) Brushes.DodgerBlue, (RectangleF) layoutRectangle1);
       e.Graphics.DrawString(this.chkDrivers.Text.Substring(1, this.chkDrivers.Text.Length - 1), font, (Brush) Brushes.Black, (RectangleF) layoutRectangle2);
     }
