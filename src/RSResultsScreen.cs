@@ -125,6 +125,7 @@ namespace normeno {
 
                 var restorePoint = new FrmCreatingRestorePoint();
                 DialogResult frmResult = restorePoint.ShowDialog();
+                restorePoint.Dispose();
 
                 Cursor.Current = Cursors.Default;
 
