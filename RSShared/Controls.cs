@@ -5,9 +5,9 @@ namespace RSShared
     /// <summary>
     /// The owner-drawn list of the screens, double buffered so redrawn rows do not flicker.
     /// </summary>
-    public class TorlariaView : ListView
+    public class DoubleBufferListView : ListView
     {
-        public TorlariaView()
+        public DoubleBufferListView()
         {
             DoubleBuffered = true;
         }

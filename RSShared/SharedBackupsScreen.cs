@@ -15,7 +15,7 @@ namespace RSShared
         Control BtnCreatePack { get; }
         LinkLabel LnkManageAccount { get; }
         LinkLabel LnkLogout { get; }
-        TorlariaView LstResults { get; }
+        DoubleBufferListView LstResults { get; }
         Control DownloadsHeader { get; }
         Control HeaderPanel { get; }
     }

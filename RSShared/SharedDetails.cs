@@ -40,8 +40,8 @@ namespace RSShared
         LinkLabel LnkMoreLinks { get; }
         LinkLabel LnkMoreInfo { get; }
         LinkLabel BtnAddPack { get; }
-        TorlariaView LstHistory { get; }
-        TorlariaView LstCompetitors { get; }
+        DoubleBufferListView LstHistory { get; }
+        DoubleBufferListView LstCompetitors { get; }
         PictureBoxWithErrorHandling ImgItemLogo { get; }
         PictureBoxWithErrorHandling ImgVendorLogo { get; }
         Timer Timer2 { get; }

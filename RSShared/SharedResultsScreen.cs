@@ -13,7 +13,7 @@ namespace RSShared
         Control BtnEnd { get; }
         Control BtnDownloadAll { get; }
         Control BtnEmailResults { get; }
-        TorlariaView LstResults { get; }
+        DoubleBufferListView LstResults { get; }
         ToolStripMenuItem miName { get; }
         ToolStripMenuItem miArchive { get; }
         ToolStripMenuItem miHide { get; }

@@ -12,7 +12,7 @@ namespace normeno
         private System.Windows.Forms.Label lblName;
         private System.Windows.Forms.ImageList imageList1;
         private System.ComponentModel.IContainer components;
-        private RSShared.TorlariaView lstHistory;
+        private RSShared.DoubleBufferListView lstHistory;
         private System.Windows.Forms.ColumnHeader Version;
         private System.Windows.Forms.ColumnHeader OperatingSystem;
         private System.Windows.Forms.ColumnHeader VersionNotes;
@@ -34,7 +34,7 @@ namespace normeno
         private System.Windows.Forms.LinkLabel lnkMoreLinks;
         private System.Windows.Forms.LinkLabel btnMoreInfo;
         private System.Windows.Forms.LinkLabel btnAddPack;
-        private RSShared.TorlariaView lstCompetitors;
+        private RSShared.DoubleBufferListView lstCompetitors;
         private System.Windows.Forms.ColumnHeader columnHeaderCompetitor;
         private System.Windows.Forms.ColumnHeader columnHeaderDownloadCompetitor;
         private System.Windows.Forms.ColumnHeader columnHeaderMore;
@@ -142,11 +142,11 @@ namespace normeno
             this.wbReleaseNotes = new System.Windows.Forms.WebBrowser();
             this.pictureBox = new RSShared.PictureBoxWithErrorHandling();
             this.pictureVendorLogo = new RSShared.PictureBoxWithErrorHandling();
-            this.lstCompetitors = new RSShared.TorlariaView();
+            this.lstCompetitors = new RSShared.DoubleBufferListView();
             this.columnHeaderCompetitor = new System.Windows.Forms.ColumnHeader();
             this.columnHeaderDownloadCompetitor = new System.Windows.Forms.ColumnHeader();
             this.columnHeaderMore = new System.Windows.Forms.ColumnHeader();
-            this.lstHistory = new RSShared.TorlariaView();
+            this.lstHistory = new RSShared.DoubleBufferListView();
             this.Version = new System.Windows.Forms.ColumnHeader();
             this.OperatingSystem = new System.Windows.Forms.ColumnHeader();
             this.VersionNotes = new System.Windows.Forms.ColumnHeader();

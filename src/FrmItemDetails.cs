@@ -125,9 +125,9 @@ namespace normeno {
 
         public LinkLabel BtnAddPack { get { return this.btnAddPack; } }
 
-        public TorlariaView LstHistory { get { return this.lstHistory; } }
+        public DoubleBufferListView LstHistory { get { return this.lstHistory; } }
 
-        public TorlariaView LstCompetitors { get { return this.lstCompetitors; } }
+        public DoubleBufferListView LstCompetitors { get { return this.lstCompetitors; } }
 
         public PictureBoxWithErrorHandling ImgItemLogo { get { return this.pictureBox; } }
 

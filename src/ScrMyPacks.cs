@@ -14,7 +14,7 @@ namespace normeno
     {
         #region Data
         private IContainer components;
-        private TorlariaView lstResults;
+        private DoubleBufferListView lstResults;
         private ColumnHeader ColName;
         private ColumnHeader colDescription;
         private ColumnHeader colmore;
@@ -52,7 +52,7 @@ namespace normeno
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ScrMyPacks));
             this.btnLogout = new System.Windows.Forms.LinkLabel();
             this.btnManageYourAccount = new System.Windows.Forms.LinkLabel();
-            this.lstResults = new TorlariaView();
+            this.lstResults = new DoubleBufferListView();
             this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
             this.ColName = new System.Windows.Forms.ColumnHeader();
             this.colDescription = new System.Windows.Forms.ColumnHeader();
@@ -350,7 +350,7 @@ namespace normeno
 
         public Control BtnCreatePack  => btnCreatePack;
 
-        public LinkLabel LnkManageAccount => btnManageYourAccount; public LinkLabel LnkLogout  => btnLogout; public TorlariaView LstResults => lstResults;
+        public LinkLabel LnkManageAccount => btnManageYourAccount; public LinkLabel LnkLogout  => btnLogout; public DoubleBufferListView LstResults => lstResults;
 
         public Control DownloadsHeader => lblMyDownloadsStep;
 

@@ -84,7 +84,7 @@ namespace normeno
             btnHelp = new System.Windows.Forms.Label();
             btnClose = new System.Windows.Forms.Label();
             pResults = new System.Windows.Forms.Panel();
-            lstResults = new RSShared.TorlariaView();
+            lstResults = new RSShared.DoubleBufferListView();
             blank = new System.Windows.Forms.ColumnHeader();
             name = new System.Windows.Forms.ColumnHeader();
             itemClass = new System.Windows.Forms.ColumnHeader();
@@ -884,7 +884,7 @@ namespace normeno
         private System.Windows.Forms.Label lblPleaseEnterInfoText;
         private System.Windows.Forms.Label lblThankYouText;
         private System.Windows.Forms.Panel pResults;
-        private RSShared.TorlariaView lstResults;
+        private RSShared.DoubleBufferListView lstResults;
         private System.Windows.Forms.Label btnDownloadResults;
         private System.Windows.Forms.Label btnLogin;
         private System.Windows.Forms.Panel panel1;

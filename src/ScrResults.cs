@@ -32,7 +32,7 @@ namespace normeno
     private Label lblUpdatesTitle;
     private ComboBox comboBoxSort;
     private Label labelSort;
-    private TorlariaView lstResults;
+    private DoubleBufferListView lstResults;
     private ColumnHeader colicon;
     private ColumnHeader colname;
     private ColumnHeader colstatus;
@@ -133,7 +133,7 @@ namespace normeno
       }
     }
 
-    public TorlariaView LstResults
+    public DoubleBufferListView LstResults
     {
       get
       {
@@ -449,7 +449,7 @@ namespace normeno
       this.lblAdditionalText = new Label();
       this.lblShowInListText = new Label();
       this.flowLayoutPanel5 = new FlowLayoutPanel();
-      this.lstResults = new TorlariaView();
+      this.lstResults = new DoubleBufferListView();
       this.colicon = new ColumnHeader("UnCheck_Items_32x16.bmp");
       this.colname = new ColumnHeader();
       this.colstatus = new ColumnHeader();
