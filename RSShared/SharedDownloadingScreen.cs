@@ -117,7 +117,7 @@ namespace RSShared
             Navigate(i);
         }
 
-        protected void label3_Click(object sender, EventArgs e)
+        protected void btnStop_Click(object sender, EventArgs e)
         {
             _stop = true;
             _screen.BtnStop.Enabled = false;

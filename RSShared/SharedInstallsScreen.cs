@@ -11,7 +11,7 @@ namespace RSShared
 {
     public interface IInstallsScreen
     {
-        System.Windows.Forms.Control BtnStopDownloads { get; }
+        System.Windows.Forms.Control BtnInstall { get; }
         System.Windows.Forms.ListView LstResults { get; }
     }
 
@@ -41,10 +41,10 @@ namespace RSShared
         {
             foreach (var item in Items)
                 _screen.LstResults.Items.Add(DownloadList.Row(item, Resources.ReadyToInstall, LinkColumn));
-            _screen.BtnStopDownloads.Visible = Items.Count > 0;
+            _screen.BtnInstall.Visible = Items.Count > 0;
         }
 
-        protected void button1_Click(object sender, EventArgs e)
+        protected void btnInstall_Click(object sender, EventArgs e)
         {
             var rows = new List<ListViewItem>();
             foreach (ListViewItem row in _screen.LstResults.Items)
@@ -55,7 +55,7 @@ namespace RSShared
             if (SharedSettings.Current.RestoreReminder && SharedSystemRestore.ShouldAsk && ControllerFactory.New<SharedSystemRestore>().ShowDialog(Control.FindForm()) == DialogResult.OK
                 && !CreateRestorePoint())
                 SharedMessageUtils.Show(Resources.SystemRestorePointCouldNotBeCreated, Resources.SystemRestore, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            _screen.BtnStopDownloads.Visible = false;
+            _screen.BtnInstall.Visible = false;
             new Thread(() => Install(rows)) { IsBackground = true }.Start();
         }
 
@@ -77,7 +77,7 @@ namespace RSShared
                     SetStatus(row, Resources.Failed);
                 }
             }
-            DownloadList.Ui(Control, () => _screen.BtnStopDownloads.Visible = true);
+            DownloadList.Ui(Control, () => _screen.BtnInstall.Visible = true);
         }
 
         private void SetStatus(ListViewItem row, string status)

@@ -197,7 +197,7 @@ namespace RSShared
         /// <summary>
         /// Move to archive: the item leaves the list and stays away from later scans.
         /// </summary>
-        protected void toolStripMenuItem1_Click(object sender, EventArgs e)
+        protected void miArchive_Click(object sender, EventArgs e)
         {
             _results.Archived.Add(_menuItem.Name);
             _results.Items.Remove(_menuItem);
@@ -214,12 +214,12 @@ namespace RSShared
         /// <summary>
         /// Hide this recommendation: kept away the same way as an archived item.
         /// </summary>
-        protected void toolStripMenuItem2_Click(object sender, EventArgs e)
+        protected void miHide_Click(object sender, EventArgs e)
         {
-            toolStripMenuItem1_Click(sender, e);
+            miArchive_Click(sender, e);
         }
 
-        protected void toolStripMenuItem4_Click(object sender, EventArgs e)
+        protected void miNameError_Click(object sender, EventArgs e)
         {
             _screen.MenuError.Close();
         }

@@ -18,7 +18,7 @@ namespace normeno
         /// <summary>
         /// Starts as No, so a failed creation or an exception in DoWork still closes with No.
         /// </summary>
-        public DialogResult r = DialogResult.No;
+        public DialogResult result = DialogResult.No;
 
         public FrmCreatingRestorePoint()
         {
@@ -32,13 +32,13 @@ namespace normeno
         }
 
         /// <summary>
-        /// Runs on a worker thread, so it only sets r and touches no controls.
+        /// Runs on a worker thread, so it only sets result and touches no controls.
         /// </summary>
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             if (RSShared.RestorePointManager.CreateRestorePoint())
             {
-                r = DialogResult.OK;
+                result = DialogResult.OK;
             }
         }
 
@@ -48,7 +48,7 @@ namespace normeno
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            this.DialogResult = r;
+            this.DialogResult = result;
             this.Close();
         }
 

@@ -16,7 +16,7 @@ namespace normeno
             _screen = screen;
 
             screen.Load += ScrDownloads_Load;
-            _screen.BtnStop.Click += label3_Click;
+            _screen.BtnStop.Click += btnStop_Click;
 
             // lstResults is created with OwnerDraw set, so these three draw handlers must be
             // attached or the list shows no headers or rows.

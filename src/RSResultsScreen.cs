@@ -11,9 +11,9 @@ namespace normeno {
 
             _screen.BtnDownloadAll.Click += btnDownloadAll_Click;
             _screen.BtnEnd.Click += btnEnd_Click;
-            _screen.miArchive.Click += toolStripMenuItem1_Click;
-            _screen.miHide.Click += toolStripMenuItem2_Click;
-            _screen.miNameError.Click += toolStripMenuItem4_Click;
+            _screen.miArchive.Click += miArchive_Click;
+            _screen.miHide.Click += miHide_Click;
+            _screen.miNameError.Click += miNameError_Click;
             _screen.LnkPackAll.LinkClicked += lnk_PackAll_LinkClicked;
             _screen.CbSort.SelectedIndexChanged += comboBoxSort_SelectedIndexChanged;
 

@@ -9,9 +9,9 @@ namespace normeno
         {
             // Each RSVoting owns a new dialog. The handlers are attached before the form is shown,
             // so Load fires into SharedVoting.
-            FrmVoteForLocation location1 = new FrmVoteForLocation();
-            base._form = location1;
-            location1.Load += new EventHandler(base.FrmVoteForLocation_Load);
+            FrmVoteForLocation form = new FrmVoteForLocation();
+            base._form = form;
+            form.Load += new EventHandler(base.FrmVoteForLocation_Load);
             base._form.BtnSubmit.Click += new EventHandler(base.btnOk_Click);
             // All four preset comments share one handler, which fires both when a button is
             // checked and when it is unchecked.

@@ -16,7 +16,7 @@ namespace normeno {
         private System.Windows.Forms.PictureBox pictureBoxPic;
         private System.Windows.Forms.Label lblsubtext;
         private System.Windows.Forms.Label lblMydownloads;
-        private System.Windows.Forms.Label btnStopDownload;
+        private System.Windows.Forms.Label btnInstall;
         private System.Windows.Forms.ListView lstResults;
         private System.Windows.Forms.ColumnHeader colicon;
         private System.Windows.Forms.ColumnHeader Component;
@@ -35,7 +35,7 @@ namespace normeno {
         }
 
         public void Localize() {
-            btnStopDownload.Text = RSShared.Properties.Resources.InstallSelectedItems;
+            btnInstall.Text = RSShared.Properties.Resources.InstallSelectedItems;
             lblsubtext.Text = RSShared.Properties.Resources.InstallUpdatesDownloaded;
             lblMydownloads.Text = RSShared.Properties.Resources.InstallYourUpdates;
             Component.Text = RSShared.Properties.Resources.Component;
@@ -46,8 +46,8 @@ namespace normeno {
             lblInstall.Text = RSShared.Properties.Resources.Install;
         }
 
-        public System.Windows.Forms.Control BtnStopDownloads {
-            get { return btnStopDownload; }
+        public System.Windows.Forms.Control BtnInstall {
+            get { return btnInstall; }
         }
 
         public System.Windows.Forms.ListView LstResults {
@@ -80,7 +80,7 @@ namespace normeno {
             this.pictureBoxPic = new System.Windows.Forms.PictureBox();
             this.lblsubtext = new System.Windows.Forms.Label();
             this.lblMydownloads = new System.Windows.Forms.Label();
-            this.btnStopDownload = new System.Windows.Forms.Label();
+            this.btnInstall = new System.Windows.Forms.Label();
             this.lstResults = new System.Windows.Forms.ListView();
             this.colicon = new System.Windows.Forms.ColumnHeader("(none)");
             this.Component = new System.Windows.Forms.ColumnHeader();
@@ -262,19 +262,19 @@ namespace normeno {
             this.lblMydownloads.TabIndex = 28;
             this.lblMydownloads.Text = "My Downloads";
             // 
-            // btnStopDownload
+            // btnInstall
             // 
-            this.btnStopDownload.BackColor = System.Drawing.Color.Transparent;
-            this.btnStopDownload.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnStopDownload.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.btnStopDownload.Image = normeno.Properties.Images.rs2009_scan_cancel_btn;
-            this.btnStopDownload.Location = new System.Drawing.Point(536, 400);
-            this.btnStopDownload.Name = "btnStopDownload";
-            this.btnStopDownload.Size = new System.Drawing.Size(127, 42);
-            this.btnStopDownload.TabIndex = 30;
-            this.btnStopDownload.Text = "Stop Download";
-            this.btnStopDownload.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.btnStopDownload.Visible = false;
+            this.btnInstall.BackColor = System.Drawing.Color.Transparent;
+            this.btnInstall.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnInstall.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.btnInstall.Image = normeno.Properties.Images.rs2009_scan_cancel_btn;
+            this.btnInstall.Location = new System.Drawing.Point(536, 400);
+            this.btnInstall.Name = "btnInstall";
+            this.btnInstall.Size = new System.Drawing.Size(127, 42);
+            this.btnInstall.TabIndex = 30;
+            this.btnInstall.Text = "Stop Download";
+            this.btnInstall.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnInstall.Visible = false;
             // 
             // lstResults
             // 
@@ -331,7 +331,7 @@ namespace normeno {
             this.Controls.Add(this.lstResults);
             this.Controls.Add(this.lblsubtext);
             this.Controls.Add(this.pictureBoxPic);
-            this.Controls.Add(this.btnStopDownload);
+            this.Controls.Add(this.btnInstall);
             this.Controls.Add(this.lblMydownloads);
             this.Controls.Add(this.pictureBoxSteps);
             this.DoubleBuffered = true;
@@ -361,10 +361,10 @@ namespace normeno {
         }
 
         public RSInstallsScreen() {
-            ScrInstalls x = new ScrInstalls();
-            _screen = x;
-            x.Load += new System.EventHandler(this.ScrInstalls_Load);
-            _screen.BtnStopDownloads.Click += new System.EventHandler(this.button1_Click);
+            ScrInstalls screen = new ScrInstalls();
+            _screen = screen;
+            screen.Load += new System.EventHandler(this.ScrInstalls_Load);
+            _screen.BtnInstall.Click += new System.EventHandler(this.btnInstall_Click);
             _screen.LstResults.DrawColumnHeader += new System.Windows.Forms.DrawListViewColumnHeaderEventHandler(this.lstResults_DrawColumnHeader);
             _screen.LstResults.DrawItem += new System.Windows.Forms.DrawListViewItemEventHandler(this.lstResults_DrawItem);
             _screen.LstResults.DrawSubItem += new System.Windows.Forms.DrawListViewSubItemEventHandler(this.lstResults_DrawSubItem);

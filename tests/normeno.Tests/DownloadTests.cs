@@ -65,7 +65,7 @@ namespace normeno.Tests
         private void Install(SharedInstallsScreen installs)
         {
             var screen = (ScrInstalls)installs.Control;
-            TestEnv.Click(screen.BtnStopDownloads);
+            TestEnv.Click(screen.BtnInstall);
             TestEnv.Pump(() => screen.LstResults.Items.Cast<ListViewItem>().All(r => r.SubItems[2].Text == RSShared.Properties.Resources.InstallerOpened));
         }
 
