@@ -72,9 +72,9 @@ namespace normeno
       // Clearing first keeps repeated calls from duplicating entries. Items end up at index 0
       // Software, 1 Drivers, 2 Missing, and callers reading SelectedIndex depend on that order.
       this.comboBoxSort.Items.Clear();
-      this.comboBoxSort.Items.Add((object) Resources.SortSoftware);
-      this.comboBoxSort.Items.Add((object) Resources.SortDrivers);
-      this.comboBoxSort.Items.Add((object) Resources.SortMissing);
+      this.comboBoxSort.Items.Add(Resources.SortSoftware);
+      this.comboBoxSort.Items.Add(Resources.SortDrivers);
+      this.comboBoxSort.Items.Add(Resources.SortMissing);
       this.btnDownloadAll.Text = Resources.DownloadSelectedItems;
       this.btnEnd.Text = Resources.Close;
       this.lnk_PackAll.Text = Resources.PackAll;
@@ -110,7 +110,7 @@ namespace normeno
     {
       get
       {
-        return (Control) this.btnEnd;
+        return this.btnEnd;
       }
     }
 
@@ -118,7 +118,7 @@ namespace normeno
     {
       get
       {
-        return (Control) this.btnDownloadAll;
+        return this.btnDownloadAll;
       }
     }
 
@@ -129,7 +129,7 @@ namespace normeno
     {
       get
       {
-        return (Control) null;
+        return null;
       }
     }
 
@@ -243,7 +243,7 @@ namespace normeno
     {
       get
       {
-        return (Control) this.pictureBoxSteps;
+        return this.pictureBoxSteps;
       }
     }
 
@@ -259,7 +259,7 @@ namespace normeno
     {
       get
       {
-        return (Control) this.flowLayoutPanel1;
+        return this.flowLayoutPanel1;
       }
     }
 
@@ -267,7 +267,7 @@ namespace normeno
     {
       get
       {
-        return (Control) this.flowPanelBackup;
+        return this.flowPanelBackup;
       }
     }
 
@@ -364,8 +364,8 @@ namespace normeno
       // starts at +17 and this at +14. For example, a capital measuring 10 px puts the rest at X +
       // 24.
       Rectangle layoutRectangle2 = new Rectangle(this.chkRecommended.ClientRectangle.X + 14 + (int) e.Graphics.MeasureString(this.chkRecommended.Text.Substring(0, 1).ToUpper(), font).Width, this.chkRecommended.ClientRectangle.Y, this.chkRecommended.ClientRectangle.Width, this.chkRecommended.ClientRectangle.Height);
-      e.Graphics.DrawString(this.chkRecommended.Text.Substring(0, 1).ToUpper(), font, (Brush) Brushes.DodgerBlue, (RectangleF) layoutRectangle1);
-      e.Graphics.DrawString(this.chkRecommended.Text.Substring(1, this.chkRecommended.Text.Length - 1), font, (Brush) Brushes.Black, (RectangleF) layoutRectangle2);
+      e.Graphics.DrawString(this.chkRecommended.Text.Substring(0, 1).ToUpper(), font, Brushes.DodgerBlue, layoutRectangle1);
+      e.Graphics.DrawString(this.chkRecommended.Text.Substring(1, this.chkRecommended.Text.Length - 1), font, Brushes.Black, layoutRectangle2);
     }
 
     /// <summary>
@@ -377,8 +377,8 @@ namespace normeno
       Font font = this.chkSoftware.Font;
       Rectangle layoutRectangle1 = new Rectangle(this.chkSoftware.ClientRectangle.X + 17, this.chkSoftware.ClientRectangle.Y, this.chkSoftware.ClientRectangle.Width, this.chkSoftware.ClientRectangle.Height);
       Rectangle layoutRectangle2 = new Rectangle(this.chkSoftware.ClientRectangle.X + 14 + (int) e.Graphics.MeasureString(this.chkSoftware.Text.Substring(0, 1).ToUpper(), font).Width, this.chkSoftware.ClientRectangle.Y, this.chkSoftware.ClientRectangle.Width, this.chkSoftware.ClientRectangle.Height);
-      e.Graphics.DrawString(this.chkSoftware.Text.Substring(0, 1).ToUpper(), font, (Brush) Brushes.DodgerBlue, (RectangleF) layoutRectangle1);
-      e.Graphics.DrawString(this.chkSoftware.Text.Substring(1, this.chkSoftware.Text.Length - 1), font, (Brush) Brushes.Black, (RectangleF) layoutRectangle2);
+      e.Graphics.DrawString(this.chkSoftware.Text.Substring(0, 1).ToUpper(), font, Brushes.DodgerBlue, layoutRectangle1);
+      e.Graphics.DrawString(this.chkSoftware.Text.Substring(1, this.chkSoftware.Text.Length - 1), font, Brushes.Black, layoutRectangle2);
     }
 
     /// <summary>
@@ -390,8 +390,8 @@ namespace normeno
       Font font = this.chkDrivers.Font;
       Rectangle layoutRectangle1 = new Rectangle(this.chkDrivers.ClientRectangle.X + 17, this.chkDrivers.ClientRectangle.Y, this.chkDrivers.ClientRectangle.Width, this.chkDrivers.ClientRectangle.Height);
       Rectangle layoutRectangle2 = new Rectangle(this.chkDrivers.ClientRectangle.X + 14 + (int) e.Graphics.MeasureString(this.chkDrivers.Text.Substring(0, 1).ToUpper(), font).Width, this.chkDrivers.ClientRectangle.Y, this.chkDrivers.ClientRectangle.Width, this.chkDrivers.ClientRectangle.Height);
-      e.Graphics.DrawString(this.chkDrivers.Text.Substring(0, 1).ToUpper(), font, (Brush) Brushes.DodgerBlue, (RectangleF) layoutRectangle1);
-      e.Graphics.DrawString(this.chkDrivers.Text.Substring(1, this.chkDrivers.Text.Length - 1), font, (Brush) Brushes.Black, (RectangleF) layoutRectangle2);
+      e.Graphics.DrawString(this.chkDrivers.Text.Substring(0, 1).ToUpper(), font, Brushes.DodgerBlue, layoutRectangle1);
+      e.Graphics.DrawString(this.chkDrivers.Text.Substring(1, this.chkDrivers.Text.Length - 1), font, Brushes.Black, layoutRectangle2);
     }
 
     /// <summary>
@@ -474,10 +474,10 @@ namespace normeno
       this.timer1.Interval = 200;
       this.MenuItem.Items.AddRange(new ToolStripItem[4]
       {
-        (ToolStripItem) this.toolStripMenuItem3,
-        (ToolStripItem) this.toolStripSeparator1,
-        (ToolStripItem) this.toolStripMenuItem1,
-        (ToolStripItem) this.toolStripMenuItem2
+        this.toolStripMenuItem3,
+        this.toolStripSeparator1,
+        this.toolStripMenuItem1,
+        this.toolStripMenuItem2
       });
       this.MenuItem.Name = "MenuItem";
       this.MenuItem.Size = new Size(203, 76);
@@ -496,9 +496,9 @@ namespace normeno
       this.toolStripMenuItem2.Text = "Hide This Recommendation";
       this.MenuError.Items.AddRange(new ToolStripItem[3]
       {
-        (ToolStripItem) this.toolStripMenuItem4,
-        (ToolStripItem) this.toolStripSeparator2,
-        (ToolStripItem) this.toolStripMenuItem5
+        this.toolStripMenuItem4,
+        this.toolStripSeparator2,
+        this.toolStripMenuItem5
       });
       this.MenuError.Name = "MenuItem";
       this.MenuError.Size = new Size(124, 54);
@@ -512,18 +512,18 @@ namespace normeno
       this.toolStripMenuItem5.Name = "toolStripMenuItem5";
       this.toolStripMenuItem5.Size = new Size(123, 22);
       this.toolStripMenuItem5.Text = "Close";
-      this.pictureBoxSteps.BackgroundImage = (Image) Images.navigation_2;
-      this.pictureBoxSteps.Controls.Add((Control) this.flowLayoutPanel1);
-      this.pictureBoxSteps.Controls.Add((Control) this.flowPanelBackup);
+      this.pictureBoxSteps.BackgroundImage = Images.navigation_2;
+      this.pictureBoxSteps.Controls.Add(this.flowLayoutPanel1);
+      this.pictureBoxSteps.Controls.Add(this.flowPanelBackup);
       this.pictureBoxSteps.Location = new Point(10, 0);
       this.pictureBoxSteps.Name = "pictureBoxSteps";
       this.pictureBoxSteps.Size = new Size(664, 46);
       this.pictureBoxSteps.TabIndex = 2;
       this.flowLayoutPanel1.BackColor = Color.Transparent;
-      this.flowLayoutPanel1.Controls.Add((Control) this.lblScan);
-      this.flowLayoutPanel1.Controls.Add((Control) this.lblResults);
-      this.flowLayoutPanel1.Controls.Add((Control) this.lblDownload);
-      this.flowLayoutPanel1.Controls.Add((Control) this.lblInstall);
+      this.flowLayoutPanel1.Controls.Add(this.lblScan);
+      this.flowLayoutPanel1.Controls.Add(this.lblResults);
+      this.flowLayoutPanel1.Controls.Add(this.lblDownload);
+      this.flowLayoutPanel1.Controls.Add(this.lblInstall);
       this.flowLayoutPanel1.Location = new Point(15, 4);
       this.flowLayoutPanel1.Margin = new Padding(0);
       this.flowLayoutPanel1.Name = "flowLayoutPanel1";
@@ -570,8 +570,8 @@ namespace normeno
       this.lblInstall.Text = "Install";
       this.lblInstall.TextAlign = ContentAlignment.MiddleCenter;
       this.flowPanelBackup.BackColor = Color.Transparent;
-      this.flowPanelBackup.Controls.Add((Control) this.lblMyDownloadsStep);
-      this.flowPanelBackup.Controls.Add((Control) this.lblBackupAndPacksStep);
+      this.flowPanelBackup.Controls.Add(this.lblMyDownloadsStep);
+      this.flowPanelBackup.Controls.Add(this.lblBackupAndPacksStep);
       this.flowPanelBackup.Location = new Point(14, 5);
       this.flowPanelBackup.Margin = new Padding(0);
       this.flowPanelBackup.Name = "flowPanelBackup";
@@ -602,7 +602,7 @@ namespace normeno
       this.btnDownloadAll.Cursor = Cursors.Hand;
       this.btnDownloadAll.Font = new Font("Segoe UI", 10f, FontStyle.Bold);
       this.btnDownloadAll.ForeColor = SystemColors.ButtonHighlight;
-      this.btnDownloadAll.Image = (Image) Images.btn_green_long;
+      this.btnDownloadAll.Image = Images.btn_green_long;
       this.btnDownloadAll.Location = new Point(412, 396);
       this.btnDownloadAll.Name = "btnDownloadAll";
       this.btnDownloadAll.Size = new Size(266, 51);
@@ -612,7 +612,7 @@ namespace normeno
       this.btnEnd.BackColor = Color.Transparent;
       this.btnEnd.Cursor = Cursors.Hand;
       this.btnEnd.Font = new Font("Segoe UI", 9f, FontStyle.Bold, GraphicsUnit.Point, (byte) 204);
-      this.btnEnd.Image = (Image) Images.rs2009_scan_cancel_btn;
+      this.btnEnd.Image = Images.rs2009_scan_cancel_btn;
       this.btnEnd.Location = new Point(353, 400);
       this.btnEnd.Name = "btnEnd";
       this.btnEnd.Size = new Size(127, 42);
@@ -621,7 +621,7 @@ namespace normeno
       this.btnEnd.TextAlign = ContentAlignment.MiddleCenter;
       this.btnEnd.Visible = false;
       this.pictureBoxAlert.BackColor = Color.Transparent;
-      this.pictureBoxAlert.BackgroundImage = (Image) Images.rs2009_results_alert;
+      this.pictureBoxAlert.BackgroundImage = Images.rs2009_results_alert;
       this.pictureBoxAlert.Location = new Point(22, 49);
       this.pictureBoxAlert.Name = "pictureBoxAlert";
       this.pictureBoxAlert.Size = new Size(32, 36);
@@ -688,8 +688,8 @@ namespace normeno
       this.lnk_PackAll.Visible = false;
       this.flowLayoutPanel4.AutoSize = true;
       this.flowLayoutPanel4.BackColor = Color.Transparent;
-      this.flowLayoutPanel4.Controls.Add((Control) this.chkRecommended);
-      this.flowLayoutPanel4.Controls.Add((Control) this.pbHelpRecommended);
+      this.flowLayoutPanel4.Controls.Add(this.chkRecommended);
+      this.flowLayoutPanel4.Controls.Add(this.pbHelpRecommended);
       this.flowLayoutPanel4.Location = new Point(327, 0);
       this.flowLayoutPanel4.Margin = new Padding(10, 0, 3, 3);
       this.flowLayoutPanel4.Name = "flowLayoutPanel4";
@@ -719,8 +719,8 @@ namespace normeno
       this.pbHelpRecommended.TabStop = false;
       this.flowLayoutPanel3.AutoSize = true;
       this.flowLayoutPanel3.BackColor = Color.Transparent;
-      this.flowLayoutPanel3.Controls.Add((Control) this.chkSoftware);
-      this.flowLayoutPanel3.Controls.Add((Control) this.pbHelpSoftware);
+      this.flowLayoutPanel3.Controls.Add(this.chkSoftware);
+      this.flowLayoutPanel3.Controls.Add(this.pbHelpSoftware);
       this.flowLayoutPanel3.Location = new Point(208, 0);
       this.flowLayoutPanel3.Margin = new Padding(10, 0, 3, 0);
       this.flowLayoutPanel3.Name = "flowLayoutPanel3";
@@ -748,8 +748,8 @@ namespace normeno
       this.pbHelpSoftware.TabStop = false;
       this.flowLayoutPanel2.AutoSize = true;
       this.flowLayoutPanel2.BackColor = Color.Transparent;
-      this.flowLayoutPanel2.Controls.Add((Control) this.chkDrivers);
-      this.flowLayoutPanel2.Controls.Add((Control) this.pbHelpDrivers);
+      this.flowLayoutPanel2.Controls.Add(this.chkDrivers);
+      this.flowLayoutPanel2.Controls.Add(this.pbHelpDrivers);
       this.flowLayoutPanel2.Location = new Point(100, 0);
       this.flowLayoutPanel2.Margin = new Padding(10, 0, 3, 0);
       this.flowLayoutPanel2.Name = "flowLayoutPanel2";
@@ -797,10 +797,10 @@ namespace normeno
       this.lblShowInListText.Text = "Show in list:";
       this.lblShowInListText.TextAlign = ContentAlignment.MiddleLeft;
       this.flowLayoutPanel5.BackColor = Color.Transparent;
-      this.flowLayoutPanel5.Controls.Add((Control) this.lblShowInListText);
-      this.flowLayoutPanel5.Controls.Add((Control) this.flowLayoutPanel2);
-      this.flowLayoutPanel5.Controls.Add((Control) this.flowLayoutPanel3);
-      this.flowLayoutPanel5.Controls.Add((Control) this.flowLayoutPanel4);
+      this.flowLayoutPanel5.Controls.Add(this.lblShowInListText);
+      this.flowLayoutPanel5.Controls.Add(this.flowLayoutPanel2);
+      this.flowLayoutPanel5.Controls.Add(this.flowLayoutPanel3);
+      this.flowLayoutPanel5.Controls.Add(this.flowLayoutPanel4);
       this.flowLayoutPanel5.Location = new Point(22, 95);
       this.flowLayoutPanel5.Name = "flowLayoutPanel5";
       this.flowLayoutPanel5.Size = new Size(651, 26);
@@ -838,18 +838,18 @@ namespace normeno
       this.coldelete.Text = "";
       this.coldelete.Width = 130;
       this.AutoScaleMode = AutoScaleMode.None;
-      this.BackgroundImage = (Image) Images.screen_background;
-      this.Controls.Add((Control) this.btnDownloadAll);
-      this.Controls.Add((Control) this.flowLayoutPanel5);
-      this.Controls.Add((Control) this.pictureBoxSteps);
-      this.Controls.Add((Control) this.lstResults);
-      this.Controls.Add((Control) this.lblAdditionalText);
-      this.Controls.Add((Control) this.pictureBoxAlert);
-      this.Controls.Add((Control) this.btnEnd);
-      this.Controls.Add((Control) this.lblUpdatesTitle);
-      this.Controls.Add((Control) this.lnk_PackAll);
-      this.Controls.Add((Control) this.comboBoxSort);
-      this.Controls.Add((Control) this.labelSort);
+      this.BackgroundImage = Images.screen_background;
+      this.Controls.Add(this.btnDownloadAll);
+      this.Controls.Add(this.flowLayoutPanel5);
+      this.Controls.Add(this.pictureBoxSteps);
+      this.Controls.Add(this.lstResults);
+      this.Controls.Add(this.lblAdditionalText);
+      this.Controls.Add(this.pictureBoxAlert);
+      this.Controls.Add(this.btnEnd);
+      this.Controls.Add(this.lblUpdatesTitle);
+      this.Controls.Add(this.lnk_PackAll);
+      this.Controls.Add(this.comboBoxSort);
+      this.Controls.Add(this.labelSort);
       this.DoubleBuffered = true;
       this.Font = new Font("Segoe UI", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte) 204);
       this.Margin = new Padding(0);

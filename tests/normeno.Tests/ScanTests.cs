@@ -162,7 +162,7 @@ namespace normeno.Tests
             TestEnv.Start();
             WriteInventory();
             SharedProgram._program.CreateNotifyIcon();
-            var settings = (SharedSettings)SharedSettings.Current;
+            var settings = SharedSettings.Current;
             settings.AutoScan = true;
             settings.AutoScanTime = DateTime.Today.AddHours(10);
             SharedScheduled.Check(DateTime.Today.AddHours(9));
