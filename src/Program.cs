@@ -71,7 +71,6 @@ namespace normeno
             ControllerFactory.InitForm<IRegisterScanForm, FrmRegisterScan>();
 
             scheduled.Init();
-            if (RSSettings.Current.IsFirstScan) { }
         }
 
         public override void LocalizeMainForm()

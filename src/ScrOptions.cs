@@ -61,7 +61,7 @@ namespace normeno
             btnLogOut.Text = RSShared.Properties.Resources.LogOut;
             chkShowHide.Text = RSShared.Properties.Resources.Show;
             btnOK.Text = btnOK4.Text = RSShared.Properties.Resources.OkBtn;
-            btnApply4.Text = btnApply4.Text = RSShared.Properties.Resources.Apply;
+            btnApply4.Text = RSShared.Properties.Resources.Apply;
             btnCancel4.Text = RSShared.Properties.Resources.Cancel;
             btnUpgrade.Text = RSShared.Properties.Resources.Upgrade;
 
