@@ -144,7 +144,7 @@ namespace normeno.Tests
             public Version Version;
             public bool Restarted;
             public int Shown;
-            public string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "i8-update-" + Guid.NewGuid())).FullName;
+            public string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "galnotra-update-" + Guid.NewGuid())).FullName;
             public Update() { Form.Load += (s, e) => Shown++; }
             protected override Version AssemblyVersion { get { return Version; } }
             protected override string ProgramFolder { get { return Folder; } }
