@@ -30,7 +30,7 @@ namespace RSShared
         private readonly HashSet<ListViewItem> _left = new HashSet<ListViewItem>();
 
         /// <summary>
-        /// Makes a restore point, showing progress meanwhile; true when it was made.
+        /// Makes a restore point; true when it was made. The edition may show progress meanwhile.
         /// </summary>
         protected virtual bool CreateRestorePoint()
         {

@@ -4,7 +4,7 @@ using RSShared;
 namespace normeno
 {
     /// <summary>
-    /// Same pattern: builds the form, assigns _form, then hooks the shared handlers.
+    /// Builds the form, assigns _form, then hooks the shared handlers.
     /// </summary>
     internal class RSLocationComments : SharedLocationComments
     {

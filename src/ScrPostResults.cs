@@ -105,7 +105,7 @@ namespace normeno
 
         /// <summary>
         /// The first column is a fixed 100 px and the second takes the rest of the 604 px width, so
-        /// the red part starts at 504 px.
+        /// the red part starts at 100 px and is 504 px wide.
         /// </summary>
         public TableLayoutPanel PanelDriversBar
         {

@@ -82,11 +82,11 @@ namespace normeno
 		/// </summary>
 		public Label LblItemsSavedInBackup { get { return new Label(); } }
 		public Label LblLicense { get { return lblLicense; } }
+        public Label LabelStatus { get { return labelStatus; } }
         /// <summary>
         /// LabelItemsFound returns the caption label; the count itself is LblItemsFound. The same
         /// caption/value split applies to LabelMissingPrograms and LblMissingPrograms.
         /// </summary>
-        public Label LabelStatus { get { return labelStatus; } }
         public Label LabelItemsFound { get { return labelItemsFoundText; } }
 		public Label LabelDownloadsReady { get { return labelDownloadsReadyText; } }
         public Label LabelMissingPrograms { get { return labelMissingPrograms; } }
