@@ -27,10 +27,10 @@ namespace normeno.Tests
             foreach (var root in new[] { Registry.LocalMachine, Registry.CurrentUser })
                 root.DeleteSubKeyTree(Inventory.UninstallKey, false);
             Registry.LocalMachine.DeleteSubKeyTree(Inventory.ClassKey, false);
-            Program(Registry.LocalMachine, "firefox", "Mozilla Firefox 115.0 (x64)", "115.0");
-            Program(Registry.CurrentUser, "7zip", "7-Zip 23.01", "23.01");
-            Program(Registry.CurrentUser, "vlc", "VLC media player", "3.0.21");
-            Program(Registry.LocalMachine, "mytool", "My Own Tool", "1.0");
+            WriteProgram(Registry.LocalMachine, "firefox", "Mozilla Firefox 115.0 (x64)", "115.0");
+            WriteProgram(Registry.CurrentUser, "7zip", "7-Zip 23.01", "23.01");
+            WriteProgram(Registry.CurrentUser, "vlc", "VLC media player", "3.0.21");
+            WriteProgram(Registry.LocalMachine, "mytool", "My Own Tool", "1.0");
             using (var key = Registry.LocalMachine.CreateSubKey(Inventory.ClassKey + @"\{4d36e96c-e325-11ce-bfc1-08002be10318}\0000"))
             {
                 key.SetValue("DriverDesc", "Realtek High Definition Audio");
@@ -39,7 +39,7 @@ namespace normeno.Tests
             }
         }
 
-        private static void Program(RegistryKey root, string id, string name, string version)
+        private static void WriteProgram(RegistryKey root, string id, string name, string version)
         {
             using (var key = root.CreateSubKey(Inventory.UninstallKey + "\\" + id))
             {
